@@ -1,0 +1,202 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+
+namespace VeldeNo
+{
+    public static class AllDateTimesAsUnspecified
+    {
+        /// <summary>
+        /// Two passes run in order. The first sets each date to Unspecified and adds one second,
+        /// and the second subtracts it again. The net result keeps the clock value and changes only
+        /// the Kind. For example, 10:30:00 Utc becomes 10:30:01 Unspecified, then 10:30:00
+        /// Unspecified.
+        /// </summary>
+        public static T RemoveTimezonesHere<T>(this T obj)
+        {
+            // Any exception, such as a null object, a null list element, or AddSeconds overflowing
+            // near DateTime.MaxValue, returns obj as it stands. Values changed before the failure
+            // stay changed.
+            try
+            {
+                ConvertDatesToUnspecified(obj);
+                // This must follow the first pass over the same graph, so that each value gets
+                // exactly one +1 and one -1.
+                RemoveSecond(obj);
+                return obj;
+
+            }
+            catch
+            {
+                return obj;
+            }
+            
+        }
+
+        /// <summary>
+        /// This only matches IList types whose generic definition is List&lt;&gt;. Other generic
+        /// lists fall through to the property walk.
+        /// </summary>
+        static bool IsList(object o)
+        {
+            if (o == null) return false;
+            return o is IList &&
+                   o.GetType().IsGenericType &&
+                   o.GetType().GetGenericTypeDefinition().IsAssignableFrom(typeof(List<>));
+        }
+
+        static bool IsArray(object o)
+        {
+            if (o == null) return false;
+            return typeof(Array).IsAssignableFrom(o.GetType());
+        }
+
+        /// <summary>
+        /// Arrays and lists are walked element by element. Any other object has its public writable
+        /// properties walked recursively.
+        /// </summary>
+        static void ConvertDatesToUnspecified(this object obj)
+        {
+            if (IsArray(obj))
+            {
+                var arr = obj as IEnumerable;
+                foreach (var arrObj in arr)
+                    ConvertDatesToUnspecified(arrObj);
+            }
+            else if (IsList(obj))
+            {
+                var list = obj as IList;
+                foreach (var listObj in list)
+                    ConvertDatesToUnspecified(listObj);
+            }
+            else // not IList
+            {
+                // Get instance poperties
+                var properties = obj.GetType().GetProperties()
+                .Where(p => p.CanWrite);
+
+                foreach (var property in properties)
+                {
+                    Type type = property.PropertyType;
+                    if (type == typeof(DateTime))
+                    {
+                        DateTime inval = (DateTime)property.GetValue(obj, null);
+
+                        // SpecifyKind keeps the ticks and changes only the Kind, so no time zone
+                        // conversion happens.
+                        DateTime dt = DateTime.SpecifyKind(inval, DateTimeKind.Unspecified);
+
+                        dt = dt.AddSeconds(1);
+
+
+                        property.SetValue(obj, dt, null);
+                    }
+                    else if (type == typeof(DateTime?))
+                    {
+                        DateTime? val = (DateTime?)property.GetValue(obj, null);
+                        // A null value is left as null.
+                        if (val.HasValue)
+                        {
+                            DateTime inval = val.Value;
+
+                            DateTime dt = DateTime.SpecifyKind(inval, DateTimeKind.Unspecified);
+
+                            dt = dt.AddSeconds(1);
+                            property.SetValue(obj,dt, null);
+                        }
+                    }
+                    else if (typeof(IEnumerable).IsAssignableFrom(type))
+                    {
+                        var val = property.GetValue(obj, null);
+                        if (val != null)
+                        {
+                            foreach (var v1 in (IEnumerable)val)
+                                ConvertDatesToUnspecified(v1);
+                        }
+                    }
+                    else
+                    {
+                        var val = property.GetValue(obj, null);
+                        if (val != null)
+                            ConvertDatesToUnspecified(val);
+                    }
+                }
+            }
+        }
+
+
+
+        /// <summary>
+        /// This mirrors ConvertDatesToUnspecified step for step, with -1 second in place of +1. The
+        /// two methods must visit the same properties in the same way.
+        /// </summary>
+        static void RemoveSecond(this object obj)
+        {
+            if (IsArray(obj))
+            {
+                var arr = obj as IEnumerable;
+                foreach (var arrObj in arr)
+                    RemoveSecond(arrObj);
+            }
+            else if (IsList(obj))
+            {
+                var list = obj as IList;
+                foreach (var listObj in list)
+                    RemoveSecond(listObj);
+            }
+            else // not IList
+            {
+                // Get instance poperties
+                var properties = obj.GetType().GetProperties()
+                .Where(p => p.CanWrite);
+
+                foreach (var property in properties)
+                {
+                    Type type = property.PropertyType;
+                    if (type == typeof(DateTime))
+                    {
+                        DateTime inval = (DateTime)property.GetValue(obj, null);
+
+                        DateTime dt = DateTime.SpecifyKind(inval, DateTimeKind.Unspecified);
+
+                        // This undoes the +1 second from the first pass.
+                        dt = dt.AddSeconds(-1);
+
+
+                        property.SetValue(obj, dt, null);
+                    }
+                    else if (type == typeof(DateTime?))
+                    {
+                        DateTime? val = (DateTime?)property.GetValue(obj, null);
+                        if (val.HasValue)
+                        {
+                            DateTime inval = val.Value;
+
+                            DateTime dt = DateTime.SpecifyKind(inval, DateTimeKind.Unspecified);
+
+                            dt = dt.AddSeconds(-1);
+                            property.SetValue(obj, dt, null);
+                        }
+                    }
+                    else if (typeof(IEnumerable).IsAssignableFrom(type))
+                    {
+                        var val = property.GetValue(obj, null);
+                        if (val != null)
+                        {
+                            foreach (var v1 in (IEnumerable)val)
+                                RemoveSecond(v1);
+                        }
+                    }
+                    else
+                    {
+                        var val = property.GetValue(obj, null);
+                        if (val != null)
+                            RemoveSecond(val);
+                    }
+                }
+            }
+        }
+    }
+}
