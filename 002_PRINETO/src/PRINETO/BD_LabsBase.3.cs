@@ -18,7 +18,7 @@ namespace PRINETO
         /// </summary>
         public System.Collections.Generic.List<BD_Quantity> GetQuantityPointsForSend()
         {
-            string path = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), baselogin);
+            string path = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), baselogin);
             var db = new SQLiteConnection(path, true);
             return db.Table<BD_Quantity>().Where(c => c.send == 0 && c.value_edit == 1 && c.id_l1 != 0).ToList();
         }
@@ -30,7 +30,7 @@ namespace PRINETO
         /// </summary>
         public System.Collections.Generic.List<BD_QuantityV2> GetQuantityPointsForSendV2()
         {
-            string path = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), baselogin);
+            string path = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), baselogin);
             var db = new SQLiteConnection(path, true);
             List<BD_QuantityV2> msBayefore = db.Table<BD_QuantityV2>().Where(c => c.send == 0 && c.value_edit == 1 && c.id_l1 != 0).ToList();
             var loc = msBayefore.Select(c => new { c.id_l1, c.id_l2, c.id_l3 }).Distinct().ToList();
@@ -52,7 +52,7 @@ namespace PRINETO
 
         public DateTime GetHereDate()
         {
-            string path = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), baselogin);
+            string path = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), baselogin);
             var db = new SQLiteConnection(path, true);
             // First() throws InvalidOperationException when BD_ControlPoints is empty; the plan
             // date is taken from the first row only, time portion dropped.
@@ -61,7 +61,7 @@ namespace PRINETO
 
         public void SetCCPointsSend(int id_point)
         {
-            string path = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), baselogin);
+            string path = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), baselogin);
             var db = new SQLiteConnection(path, true);
             // First() throws when no BD_CCPoints row has this Id.
             var kkk = db.Table<BD_CCPoints>().Where(c => c.Id == id_point).First();
@@ -71,7 +71,7 @@ namespace PRINETO
 
         public void SetControlPointsAllSend()
         {
-            string path = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), baselogin);
+            string path = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), baselogin);
             var db = new SQLiteConnection(path, true);
             // Only points with a time_done after DateTime.MinValue, meaning completed ones, are
             // marked sent; a default time_done leaves the point unsent.
@@ -85,7 +85,7 @@ namespace PRINETO
 
         public void SetQuanPointsAllSend()
         {
-            string path = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), baselogin);
+            string path = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), baselogin);
             var db = new SQLiteConnection(path, true);
             // Marks every BD_Quantity row sent, whether edited or not.
             var list = db.Table<BD_Quantity>().Select(c => c).ToList();
@@ -98,7 +98,7 @@ namespace PRINETO
 
         public void SetQuanPointsAllSendV2()
         {
-            string path = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), baselogin);
+            string path = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), baselogin);
             var db = new SQLiteConnection(path, true);
             // Marks only rows with value_edit == 1, matching what GetQuantityPointsForSendV2
             // returns after it widens the edited set.
@@ -112,7 +112,7 @@ namespace PRINETO
 
         public int GetCountNewDevs()
         {
-            string path = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), baselogin);
+            string path = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), baselogin);
             var db = new SQLiteConnection(path, true);
             // Counts type 1 points with time_done set; any other type or a default time_done is
             // not counted.
@@ -121,7 +121,7 @@ namespace PRINETO
 
         public void DownloadBdRules()
         {
-            string path = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), baselogin);
+            string path = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), baselogin);
             var db = new SQLiteConnection(path, true);
             // Rules are fetched before the table is cleared, so a failing download throws before
             // anything is deleted; nothing wraps the delete and insert in a transaction.
@@ -149,7 +149,7 @@ namespace PRINETO
         {
             try
             {
-                string path_ = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), path);
+                string path_ = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), path);
                 var db = new SQLiteConnection(path_, true);
                 List<BD_WarningRulesText> warnRules = db.Table<BD_WarningRulesText>().Select(c => c).ToList();
                 List<BD_ControlPoints> warnRules1 = db.Table<BD_ControlPoints>().Select(c => c).ToList();

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using SQLite;
 using System.IO;
-using static PRINETO.Globals;
 
 namespace PRINETO
 {

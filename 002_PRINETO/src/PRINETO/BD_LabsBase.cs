@@ -8,6 +8,41 @@ namespace PRINETO
 {
     public partial class BD_LabsBase
     {
+        // The chosen task and the place the screens have walked to (Structure → Floors → FloorControl).
+        public BD_LoginBase.BD_Labs current_lab;
+        public int id_l1;
+        public int id_l2;
+        public int id_l3;
+        public int id_sublayer1;
+        public int id_sublayer2;
+        public int id_sublayer3;
+        public int show_floor;
+        public int positionfloor;
+        public int kk_id_loc;
+        public int memory_scroll_structure_kk;
+        public int ov_id_l1;
+        public int ov_id_l2;
+        public int ov_id_l3;
+
+        public void CreateBase()
+        {
+            using (var db = new SQLiteConnection(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), baselogin)))
+            {
+                db.CreateTable<BD_WarningRulesText>();
+                db.CreateTable<BD_PointsControlErrorsCheck>();
+                db.CreateTable<BD_ImportantSTK>();
+                db.CreateTable<Bd_PrivizkaWithSer>();
+                db.CreateTable<BD_ControlPoints>();
+                db.CreateTable<BD_CCPoints>();
+                db.CreateTable<BD_Quantity>();
+                db.CreateTable<BD_QuantityV2>();
+                db.CreateTable<BD_ConcreteControlLocations>();
+                db.CreateTable<BD_KKQuantityV2>();
+                db.CreateTable<BD_PointInfo>();
+                db.CreateTable<BD_PointSmrs>();
+            }
+        }
+
 		public List<BD_Quantity> GetHereQuantity(int getfromid_l1, int getfromid_l2, int getfromid_sublayer1)
         {
             List<BD_Quantity> quantity_result = new List<BD_Quantity>();
@@ -89,6 +124,408 @@ namespace PRINETO
 			}
 			return cc_points_result;
 		}
+
+
+		#region "Лаборатория"
+		string LabPath()
+		{
+			return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), baselogin);
+		}
+
+		// Download saves: each replaces the table's rows with what the server sent for this task.
+		public void SaveControlPoints(List<BD_ControlPoints> list)
+		{
+			using (var db = new SQLiteConnection(LabPath()))
+			{
+				db.DeleteAll<BD_ControlPoints>();
+				db.InsertAll(list, true);
+			}
+		}
+
+		public void SaveQuan(List<BD_Quantity> list)
+		{
+			using (var db = new SQLiteConnection(LabPath()))
+			{
+				db.DeleteAll<BD_Quantity>();
+				db.InsertAll(list, true);
+			}
+		}
+
+		public void SaveQuanV2(List<BD_QuantityV2> list)
+		{
+			using (var db = new SQLiteConnection(LabPath()))
+			{
+				// The downloaded work percent is kept to colour later edits against it.
+				foreach (BD_QuantityV2 q in list)
+				{
+					q.downloaded_procent = q.ttk_procent;
+				}
+				db.DeleteAll<BD_QuantityV2>();
+				db.InsertAll(list, true);
+			}
+		}
+
+		public void SaveCC(List<BD_CCPoints> list)
+		{
+			using (var db = new SQLiteConnection(LabPath()))
+			{
+				db.DeleteAll<BD_CCPoints>();
+				db.InsertAll(list, true);
+			}
+		}
+
+		public void SaveImportantStk(List<BD_ImportantSTK> list)
+		{
+			using (var db = new SQLiteConnection(LabPath()))
+			{
+				db.DeleteAll<BD_ImportantSTK>();
+				db.InsertAll(list, true);
+			}
+		}
+
+		public void SavePriviazkaAndSer(List<Bd_PrivizkaWithSer> list)
+		{
+			using (var db = new SQLiteConnection(LabPath()))
+			{
+				db.DeleteAll<Bd_PrivizkaWithSer>();
+				db.InsertAll(list, true);
+			}
+		}
+
+		public void SaveErrorCheckOvPointa(List<BD_PointsControlErrorsCheck> list)
+		{
+			using (var db = new SQLiteConnection(LabPath()))
+			{
+				foreach (BD_PointsControlErrorsCheck p in list)
+				{
+					p.downloaded_procent = p.procent;
+				}
+				db.DeleteAll<BD_PointsControlErrorsCheck>();
+				db.InsertAll(list, true);
+			}
+		}
+
+		public void SaveKKInfo(List<BD_ConcreteControlLocations> locations, List<BD_PointInfo> points, List<BD_PointSmrs> smrs)
+		{
+			using (var db = new SQLiteConnection(LabPath()))
+			{
+				foreach (BD_PointInfo p in points)
+				{
+					p.downloaded_procent = p.procent;
+				}
+				db.DeleteAll<BD_ConcreteControlLocations>();
+				db.DeleteAll<BD_PointInfo>();
+				db.DeleteAll<BD_PointSmrs>();
+				// The server's ids are kept (they go back with GetModelToSaveKK); OR REPLACE also
+				// drops the repeats a retried download appends.
+				db.InsertAll(locations, "OR REPLACE", true);
+				db.InsertAll(points, "OR REPLACE", true);
+				db.InsertAll(smrs, "OR REPLACE", true);
+			}
+		}
+
+		public void SaveKKQuan(List<BD_KKQuantityV2> list)
+		{
+			using (var db = new SQLiteConnection(LabPath()))
+			{
+				foreach (BD_KKQuantityV2 q in list)
+				{
+					q.downloaded_ttk_procent = q.ttk_procent;
+				}
+				db.DeleteAll<BD_KKQuantityV2>();
+				db.InsertAll(list, true);
+			}
+		}
+
+		public List<BD_ImportantSTK> GetBD_ImportantSTKs()
+		{
+			using (var db = new SQLiteConnection(LabPath()))
+			{
+				return db.Table<BD_ImportantSTK>().ToList();
+			}
+		}
+
+		/// <summary>
+		/// "name1>name2>name3>name4" for the levels chosen so far (ids that are 0 are left out).
+		/// </summary>
+		public string GetCurrentLocationName()
+		{
+			using (var db = new SQLiteConnection(LabPath()))
+			{
+				List<BD_ControlPoints> points = db.Table<BD_ControlPoints>().ToList();
+				string res = "";
+				BD_ControlPoints t = points.FirstOrDefault(c => c.id_l1 == id_l1);
+				if (id_l1 != 0 && t != null) res = t.name1;
+				t = points.FirstOrDefault(c => c.id_l1 == id_l1 && c.id_l2 == id_l2);
+				if (id_l2 != 0 && t != null) res += ">" + t.name2;
+				t = points.FirstOrDefault(c => c.id_l1 == id_l1 && c.id_l2 == id_l2 && c.id_l3 == id_sublayer1);
+				if (id_sublayer1 != 0 && t != null) res += ">" + t.name3;
+				t = points.FirstOrDefault(c => c.id_l1 == id_l1 && c.id_l2 == id_l2 && c.id_l3 == id_sublayer1 && c.id_l4 == id_sublayer2);
+				if (id_sublayer2 != 0 && t != null) res += ">" + t.name4;
+				return res;
+			}
+		}
+
+		// Quantities of a floor: null when it has none, else true when every one is entered
+		// (value_edit = 1). V2 work types with no visible row are not shown, so they are not asked.
+		bool? QuanDone(SQLiteConnection db, int l1, int l2, int l3)
+		{
+			List<BD_Quantity> q1 = db.Table<BD_Quantity>().Where(c => c.id_l1 == l1 && c.id_l2 == l2 && c.id_l3 == l3).ToList();
+			List<BD_QuantityV2> q2 = db.Table<BD_QuantityV2>().Where(c => c.id_l1 == l1 && c.id_l2 == l2 && c.id_l3 == l3).ToList();
+			q2 = q2.Where(c => q2.Any(v => v.id_ttk == c.id_ttk && v.visible)).ToList();
+			if (q1.Count + q2.Count == 0) return null;
+			return q1.All(c => c.value_edit == 1) && q2.All(c => c.value_edit == 1);
+		}
+
+		// A floor's tasks: each of its points (id_l4; done once time_done is set, by a tick or a
+		// skip) and, if it has quantities, their entry. Returns {done, all}.
+		int[] FloorDone(SQLiteConnection db, List<BD_ControlPoints> points, int l1, int l2, int l3)
+		{
+			var l4 = points.Where(c => c.id_l1 == l1 && c.id_l2 == l2 && c.id_l3 == l3).GroupBy(c => c.id_l4).ToList();
+			int[] res = { l4.Count(g => g.All(c => c.time_done > DateTime.MinValue)), l4.Count };
+			bool? quan = QuanDone(db, l1, l2, l3);
+			if (quan != null)
+			{
+				res[1]++;
+				if (quan == true) res[0]++;
+			}
+			return res;
+		}
+
+		static int Procent(int done, int all)
+		{
+			return all == 0 ? 0 : done * 100 / all;
+		}
+
+		/// <summary>
+		/// A row per building (id_type 1, id_l2 = 0) followed by a row per section in it (id_type 2),
+		/// in download order, each with the percent of its floors' tasks done.
+		/// </summary>
+		public List<ControlScheduleProcList> GetControlScheduleProc()
+		{
+			List<ControlScheduleProcList> result = new List<ControlScheduleProcList>();
+			using (var db = new SQLiteConnection(LabPath()))
+			{
+				List<BD_ControlPoints> points = db.Table<BD_ControlPoints>().ToList();
+				int i = 1;
+				foreach (var l1 in points.GroupBy(c => c.id_l1))
+				{
+					ControlScheduleProcList head = new ControlScheduleProcList { id = i++, id_type = 1, id_l1 = l1.Key, id_l2 = 0, name = l1.First().name1 };
+					result.Add(head);
+					int done1 = 0, all1 = 0;
+					foreach (var l2 in l1.GroupBy(c => c.id_l2))
+					{
+						int done = 0, all = 0;
+						foreach (int l3 in l2.Select(c => c.id_l3).Distinct())
+						{
+							int[] f = FloorDone(db, points, l1.Key, l2.Key, l3);
+							done += f[0];
+							all += f[1];
+						}
+						result.Add(new ControlScheduleProcList { id = i++, id_type = 2, id_l1 = l1.Key, id_l2 = l2.Key, name = l2.First().name2, procent = Procent(done, all) });
+						done1 += done;
+						all1 += all;
+					}
+					head.procent = Procent(done1, all1);
+				}
+			}
+			return result;
+		}
+
+		/// <summary>
+		/// The floors of the chosen section (id_l1, id_l2) in download order, each with the percent
+		/// of its tasks done.
+		/// </summary>
+		public List<FloorsProcList> GetFloorsProc()
+		{
+			List<FloorsProcList> result = new List<FloorsProcList>();
+			using (var db = new SQLiteConnection(LabPath()))
+			{
+				List<BD_ControlPoints> points = db.Table<BD_ControlPoints>().Where(c => c.id_l1 == id_l1 && c.id_l2 == id_l2).ToList();
+				int i = 1;
+				foreach (var l3 in points.GroupBy(c => c.id_l3))
+				{
+					int[] f = FloorDone(db, points, id_l1, id_l2, l3.Key);
+					result.Add(new FloorsProcList { id = i++, id_sublayer1 = l3.Key, name = l3.First().name3, procent = Procent(f[0], f[1]) });
+				}
+			}
+			return result;
+		}
+
+		/// <summary>
+		/// True while the floor has a point not done or quantities not entered.
+		/// </summary>
+		public bool GetFloorNeedToControlv2(int sid_l1, int sid_l2, int sid_sublayer1)
+		{
+			using (var db = new SQLiteConnection(LabPath()))
+			{
+				List<BD_ControlPoints> points = db.Table<BD_ControlPoints>().Where(c => c.id_l1 == sid_l1 && c.id_l2 == sid_l2 && c.id_l3 == sid_sublayer1).ToList();
+				int[] f = FloorDone(db, points, sid_l1, sid_l2, sid_sublayer1);
+				return f[0] < f[1];
+			}
+		}
+
+		// The points of a floor of the chosen section.
+		List<BD_ControlPoints> FloorPoints(SQLiteConnection db, int sid_sublayer1)
+		{
+			return db.Table<BD_ControlPoints>().Where(c => c.id_l1 == id_l1 && c.id_l2 == id_l2 && c.id_l3 == sid_sublayer1).ToList();
+		}
+
+		public bool ThisFloorTurbo(int sid_sublayer1)
+		{
+			using (var db = new SQLiteConnection(LabPath()))
+			{
+				return FloorPoints(db, sid_sublayer1).Any(c => c.turbo > 0);
+			}
+		}
+
+		/// <summary>
+		/// True when the floor has points and every one is done (ticked or skipped).
+		/// </summary>
+		public bool ThisFloorYellow(int sid_sublayer1)
+		{
+			using (var db = new SQLiteConnection(LabPath()))
+			{
+				List<BD_ControlPoints> points = FloorPoints(db, sid_sublayer1);
+				return points.Count > 0 && points.All(c => c.time_done > DateTime.MinValue);
+			}
+		}
+
+		/// <summary>
+		/// One row per point (id_l4) of the current floor, in download order.
+		/// </summary>
+		public List<BD_ControlPoints> GetL4Here()
+		{
+			using (var db = new SQLiteConnection(LabPath()))
+			{
+				return FloorPoints(db, id_sublayer1).GroupBy(c => c.id_l4).Select(g => g.First()).ToList();
+			}
+		}
+
+		public string GetL4Comment(int sid_l1, int sid_l2, int sid_l3, int sid_l4)
+		{
+			using (var db = new SQLiteConnection(LabPath()))
+			{
+				BD_ControlPoints p = db.Table<BD_ControlPoints>().Where(c => c.id_l1 == sid_l1 && c.id_l2 == sid_l2 && c.id_l3 == sid_l3 && c.id_l4 == sid_l4).ToList()
+					.FirstOrDefault(c => !string.IsNullOrEmpty(c.l4comment));
+				return p == null ? "" : p.l4comment;
+			}
+		}
+
+		/// <summary>
+		/// True when the point of the current floor has deviations (BD_CCPoints) to look at.
+		/// </summary>
+		public bool ThisHaveDev(int sid_l4)
+		{
+			using (var db = new SQLiteConnection(LabPath()))
+			{
+				return db.Table<BD_CCPoints>().Where(c => c.id_l1 == id_l1 && c.id_l2 == id_l2 && c.id_l3 == id_sublayer1 && c.id_l4 == sid_l4).Count() > 0;
+			}
+		}
+
+		/// <summary>
+		/// True when the current floor has quantities not yet entered.
+		/// </summary>
+		public bool GetQuanNeed()
+		{
+			using (var db = new SQLiteConnection(LabPath()))
+			{
+				return QuanDone(db, id_l1, id_l2, id_sublayer1) == false;
+			}
+		}
+
+		// Writes the point's tick / skip to every row of its id_l4 and queues it for sending.
+		void SetPoint(BD_ControlPoints point, DateTime time_done, int skipped)
+		{
+			using (var db = new SQLiteConnection(LabPath()))
+			{
+				List<BD_ControlPoints> rows = db.Table<BD_ControlPoints>().Where(c => c.id_l1 == point.id_l1 && c.id_l2 == point.id_l2 && c.id_l3 == point.id_l3 && c.id_l4 == point.id_l4).ToList();
+				foreach (BD_ControlPoints r in rows)
+				{
+					r.time_done = time_done;
+					r.skipped = skipped;
+					r.send = 0;
+				}
+				db.UpdateAll(rows);
+			}
+		}
+
+		public void SavePoint(BD_ControlPoints point)
+		{
+			SetPoint(point, point.time_done, point.skipped);
+		}
+
+		public void UnSavePoint(BD_ControlPoints point)
+		{
+			point.time_done = DateTime.MinValue;
+			point.skipped = 0;
+			SetPoint(point, point.time_done, point.skipped);
+		}
+
+		/// <summary>
+		/// Skips (reason 1-4) every point of the current floor not ticked by hand; ticked points keep
+		/// their tick.
+		/// </summary>
+		public void SkipAllFloor(int reason)
+		{
+			using (var db = new SQLiteConnection(LabPath()))
+			{
+				List<BD_ControlPoints> rows = FloorPoints(db, id_sublayer1).Where(c => c.skipped > 0 || c.time_done == DateTime.MinValue).ToList();
+				foreach (BD_ControlPoints r in rows)
+				{
+					r.skipped = reason;
+					r.time_done = DateTime.Now;
+					r.send = 0;
+				}
+				db.UpdateAll(rows);
+			}
+		}
+
+		/// <summary>
+		/// Undoes every skip on the current floor: the points are not done again.
+		/// </summary>
+		public void UnSkipAllFloor()
+		{
+			using (var db = new SQLiteConnection(LabPath()))
+			{
+				List<BD_ControlPoints> rows = FloorPoints(db, id_sublayer1).Where(c => c.skipped > 0).ToList();
+				foreach (BD_ControlPoints r in rows)
+				{
+					r.skipped = 0;
+					r.time_done = DateTime.MinValue;
+					r.send = 0;
+				}
+				db.UpdateAll(rows);
+			}
+		}
+
+		// The floor's quantities as entered: all marked edited (value_edit = 1) and not sent.
+		public void SaveControlQuan(List<BD_Quantity> list)
+		{
+			using (var db = new SQLiteConnection(LabPath()))
+			{
+				foreach (BD_Quantity q in list)
+				{
+					q.value_edit = 1;
+					q.send = 0;
+				}
+				db.UpdateAll(list);
+			}
+		}
+
+		public void SaveControlQuanV2(List<BD_QuantityV2> list)
+		{
+			using (var db = new SQLiteConnection(LabPath()))
+			{
+				foreach (BD_QuantityV2 q in list)
+				{
+					q.value_edit = 1;
+					q.send = 0;
+				}
+				db.UpdateAll(list);
+			}
+		}
+		#endregion
 
 
 		# region "ОВ" 

@@ -387,7 +387,7 @@ namespace PRINETO
             {
                 try
                 {
-                    var uri = "https://server1.example/rest_api/api/ServerPin?ecode=" + DesCrypt.Encrypt(pin);
+                    var uri = (Environment.GetEnvironmentVariable("PIN_LINK") ?? "https://server1.example/") + "rest_api/api/ServerPin?ecode=" + DesCrypt.Encrypt(pin);
                     var result = await client.GetStringAsync(uri);
                     if (result != null && result != "null")
                     {

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Android.App;
 using Android.Views;
 using Android.Widget;
-using BD_LabsBase;
+using static PRINETO.BD_LabsBase;
 using Android.Graphics;
 
 namespace PRINETO

@@ -205,7 +205,7 @@ namespace PRINETO
                 else if (procent > 79) lnl.SetBackgroundResource(Resource.Drawable.proc80); //proc80
                 else if (procent > 69) lnl.SetBackgroundResource(Resource.Drawable.proc70); //proc70
                 else if (procent > 59) lnl.SetBackgroundResource(Resource.Drawable.proc60); //proc60
-                else if (procent > 59) lnl.SetBackgroundResource(Resource.Drawable.proc50); //proc50  
+                else if (procent > 49) lnl.SetBackgroundResource(Resource.Drawable.proc50); //proc50  
                 else if (procent > 49) lnl.SetBackgroundResource(Resource.Drawable.proc40); //proc40                                     
                 else if (procent > 39) lnl.SetBackgroundResource(Resource.Drawable.proc30); //proc30
                 else if (procent > 29) lnl.SetBackgroundResource(Resource.Drawable.proc20); //proc20

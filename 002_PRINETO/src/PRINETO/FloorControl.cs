@@ -9,7 +9,7 @@ using Android.Support.V4.App;
 using Android.Support.V7.App;
 using Android.Views;
 using Android.Widget;
-using BD_LabsBase;
+using static PRINETO.BD_LabsBase;
 using Java.Lang;
 
 namespace PRINETO

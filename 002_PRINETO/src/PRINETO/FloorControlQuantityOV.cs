@@ -6,7 +6,7 @@ using Android.Runtime;
 using Android.Support.V4.App;
 using Android.Views;
 using Android.Widget;
-using BD_LabsBase;
+using static PRINETO.BD_LabsBase;
 
 namespace PRINETO
 {

@@ -11,8 +11,8 @@ using Android.Util;
 using Android.Hardware;
 
 using EDMTDialog;
-using BD_LoginBase;
-using BD_LabsBase;
+using static PRINETO.BD_LoginBase;
+using static PRINETO.BD_LabsBase;
 using com.EDMT.Binding;
 using Android.Support.V4.Content;
 using System.Timers;

@@ -10,8 +10,8 @@ using Android.Widget;
 using Android.Support.V4.App;
 
 using EDMTDialog;
-using BD_LoginBase;
-using BD_LabsBase;
+using static PRINETO.BD_LoginBase;
+using static PRINETO.BD_LabsBase;
 using com.EDMT.Binding;
 using Android.Support.V4.Content;
 using Android.Support.V7.App;

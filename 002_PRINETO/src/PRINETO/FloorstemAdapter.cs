@@ -6,7 +6,7 @@ using Android.Runtime;
 using Android.Util;
 using Android.Views;
 using Android.Widget;
-using BD_LabsBase;
+using static PRINETO.BD_LabsBase;
 using Android.Support.V4.Content;
 namespace PRINETO
 {

@@ -7,7 +7,7 @@ using Android.Runtime;
 using Android.Util;
 using Android.Views;
 using Android.Widget;
-using BD_LoginBase;
+using static PRINETO.BD_LoginBase;
 using Android.Support.V4.Content;
 
 namespace PRINETO

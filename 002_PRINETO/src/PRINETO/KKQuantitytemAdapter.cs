@@ -7,7 +7,7 @@ using Android.Graphics;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
-using BD_LabsBase;
+using static PRINETO.BD_LabsBase;
 
 namespace PRINETO
 {

@@ -10,8 +10,8 @@ using Android.Widget;
 using Android.Support.V4.App;
 using options = Android.Support.V7.App.AlertDialog;
 using EDMTDialog;
-using BD_LoginBase;
-using BD_LabsBase;
+using static PRINETO.BD_LoginBase;
+using static PRINETO.BD_LabsBase;
 using com.EDMT.Binding;
 using Android.Support.V4.Content;
 
@@ -114,7 +114,7 @@ namespace PRINETO
                 // Replaces the global Lab.labclass with a database opened from the record's
                 // basename. It is replaced before the control_finish check, so even when reopening
                 // is refused, the selected inspection stays current.
-                BD_LabsBase.BD_LabsBase baselab = new BD_LabsBase.BD_LabsBase();
+                BD_LabsBase baselab = new BD_LabsBase();
                 baselab.baselogin = list[e.Position].basename;
                 baselab.CreateBase();
                 baselab.current_lab = list[e.Position];

@@ -8,7 +8,7 @@ using Android.Widget;
 using Com.Lantebex.Searchablespinnerlibrary;
 using Android.Support.V4.Widget;
 using Com.Lantebex;
-using BD_MainObjectInfo;
+using static PRINETO.BD_MainObjectInfo;
 using Android.Support.V4.App;
 using Android.Support.V7.Widget;
 using Android.Graphics;

@@ -10,7 +10,7 @@ using Android.Views;
 using Android.Widget;
 
 
-using BD_LabsBase;
+using static PRINETO.BD_LabsBase;
 
 namespace PRINETO
 {

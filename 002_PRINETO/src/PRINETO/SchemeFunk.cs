@@ -17,7 +17,7 @@ using Android.Widget;
 using System.Net.Http;
 using Newtonsoft.Json;
 using SQLite;
-using BD_MainObjectInfo;
+using static PRINETO.BD_MainObjectInfo;
 using Android.Views;
 using System.IO;
 

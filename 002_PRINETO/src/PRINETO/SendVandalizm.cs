@@ -1,5 +1,6 @@
 using V4Fragment = Android.Support.V4.App.Fragment;
 using System.ServiceModel;
+using IXVALIX;
 using System;
 using System.IO;
 using System.Collections.Generic;
@@ -190,6 +191,7 @@ namespace PRINETO
             binding.SendTimeout = timeout;
             binding.OpenTimeout = timeout;
             binding.ReceiveTimeout = timeout;
+            binding.Security.Mode = BasicHttpSecurityMode.Transport;
 
             return binding;
         }

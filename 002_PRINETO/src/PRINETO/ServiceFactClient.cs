@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace PRINETO {
+namespace IXVALIX {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class ServiceFactClient : System.ServiceModel.ClientBase<IServiceFact>, IServiceFact {
@@ -105,18 +105,6 @@ namespace PRINETO {
         private System.Threading.SendOrPostCallback onGetLabQuantitySMRCompletedDelegate;
         
         public ServiceFactClient() {
-        }
-        
-        public ServiceFactClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public ServiceFactClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public ServiceFactClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
         }
         
         public ServiceFactClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 

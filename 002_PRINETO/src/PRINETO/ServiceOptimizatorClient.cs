@@ -1,4 +1,4 @@
-namespace PRINETO {
+namespace IXVALIX {
     using System;
     
     

@@ -1,6 +1,6 @@
 using Android.Content;
 using Android.Support.V7.App;
-using BD_LabsBase;
+using static PRINETO.BD_LabsBase;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -4,7 +4,7 @@ using Android.OS;
 using Android.Views;
 using Android.Widget;
 using Android.Support.V7.App;
-using BD_LabsBase;
+using static PRINETO.BD_LabsBase;
 using V4Fragment = Android.Support.V4.App.Fragment;
 using System.Threading.Tasks;
 

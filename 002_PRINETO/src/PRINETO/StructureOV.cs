@@ -7,7 +7,7 @@ using Android.OS;
 using Android.Util;
 using Android.Views;
 using Android.Widget;
-using BD_LabsBase;
+using static PRINETO.BD_LabsBase;
 using static Android.Widget.AdapterView;
 using System.Threading;
 

@@ -1077,7 +1077,7 @@ namespace PRINETO
 			}
 			else
 			{
-				done_retcontrolpoints = true;
+				done_priviazka = true;
 				IXVALIX.Bd_PrivizkaWithSer[] Result = e.Result;
 				foreach (var item in Result)
 				{
