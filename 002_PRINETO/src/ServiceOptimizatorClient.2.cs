@@ -1,3 +1,4 @@
+namespace IXVALIX {
 public partial class ServiceOptimizatorClient
 {
     /// <summary>
@@ -270,4 +271,5 @@ public partial class ServiceOptimizatorClient
         // breaks the call at run time.
         base.InvokeAsync(this.onBeginFixPoseshaemostRatingDelegate, new object[] { id_employee, id_construction, current_meeting, key }, this.onEndFixPoseshaemostRatingDelegate, this.onFixPoseshaemostRatingCompletedDelegate, userState);
     }
+}
 }

@@ -1,3 +1,4 @@
+namespace IXVALIX {
 public partial class ServiceOptimizatorClient : System.ServiceModel.ClientBase<IServiceOptimizator>, IServiceOptimizator {
     /// <summary>
     /// Must receive the IAsyncResult returned by the matching BeginGetSafetyPlan on this client's
@@ -569,4 +570,5 @@ public partial class ServiceOptimizatorClient : System.ServiceModel.ClientBase<I
     public void GetEnemySubcontratorsReportV3Async(int id_employee, int id_construction, string key, int log_emplyee_module, int log_id_report) {
         this.GetEnemySubcontratorsReportV3Async(id_employee, id_construction, key, log_emplyee_module, log_id_report, null);
     }
+}
 }

@@ -1,8 +1,6 @@
 using System;
 using System.ServiceModel;
-namespace OptimizatorWorker {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+namespace IXVALIX {
     public partial class ServiceOptimizatorClient : System.ServiceModel.ClientBase<IServiceOptimizator>, IServiceOptimizator {
         
         public event System.EventHandler<SaveComissionInfoCompletedEventArgs> SaveComissionInfoCompleted;

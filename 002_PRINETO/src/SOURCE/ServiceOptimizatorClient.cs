@@ -1,9 +1,9 @@
 #pragma warning disable 1591
 
-namespace SOURCE {
+namespace IXVALIX {
     
     
-    public partial class ServiceOptimizatorClient : System.ServiceModel.ClientBase<SOURCE.IServiceOptimizator>, SOURCE.IServiceOptimizator {
+    public partial class ServiceOptimizatorClient : System.ServiceModel.ClientBase<IServiceOptimizator>, IServiceOptimizator {
         /// <summary>
         /// The object array passed to InvokeAsync must keep this parameter order, because
         /// OnBeginGetComissionInfo reads the values back by position.
@@ -12,10 +12,10 @@ namespace SOURCE {
             // The three delegates are created once per client instance and then reused by every
             // later call. The null checks keep repeated calls from allocating new ones.
             if ((this.onBeginGetComissionInfoDelegate == null)) {
-                this.onBeginGetComissionInfoDelegate = new System.ServiceModel.ClientBase<SOURCE.IServiceOptimizator>.BeginOperationDelegate(this.OnBeginGetComissionInfo);
+                this.onBeginGetComissionInfoDelegate = new System.ServiceModel.ClientBase<IServiceOptimizator>.BeginOperationDelegate(this.OnBeginGetComissionInfo);
             }
             if ((this.onEndGetComissionInfoDelegate == null)) {
-                this.onEndGetComissionInfoDelegate = new System.ServiceModel.ClientBase<SOURCE.IServiceOptimizator>.EndOperationDelegate(this.OnEndGetComissionInfo);
+                this.onEndGetComissionInfoDelegate = new System.ServiceModel.ClientBase<IServiceOptimizator>.EndOperationDelegate(this.OnEndGetComissionInfo);
             }
             if ((this.onGetComissionInfoCompletedDelegate == null)) {
                 this.onGetComissionInfoCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetComissionInfoCompleted);
@@ -86,7 +86,7 @@ namespace SOURCE {
                 // The state is always the InvokeAsyncCompletedEventArgs built by ClientBase. The
                 // cast relies on this method being registered only as the completion callback of
                 // InvokeAsync.
-                System.ServiceModel.ClientBase<SOURCE.IServiceOptimizator>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SOURCE.IServiceOptimizator>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServiceOptimizator>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceOptimizator>.InvokeAsyncCompletedEventArgs)(state));
                 this.SaveComissionInfoCompleted(this, new SaveComissionInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -105,10 +105,10 @@ namespace SOURCE {
         /// </summary>
         public void SaveComissionInfoAsync(GEN_MODELS.ComissionModelSaveComission model, int id_construction, string key, int id_employee, object userState) {
             if ((this.onBeginSaveComissionInfoDelegate == null)) {
-                this.onBeginSaveComissionInfoDelegate = new System.ServiceModel.ClientBase<SOURCE.IServiceOptimizator>.BeginOperationDelegate(this.OnBeginSaveComissionInfo);
+                this.onBeginSaveComissionInfoDelegate = new System.ServiceModel.ClientBase<IServiceOptimizator>.BeginOperationDelegate(this.OnBeginSaveComissionInfo);
             }
             if ((this.onEndSaveComissionInfoDelegate == null)) {
-                this.onEndSaveComissionInfoDelegate = new System.ServiceModel.ClientBase<SOURCE.IServiceOptimizator>.EndOperationDelegate(this.OnEndSaveComissionInfo);
+                this.onEndSaveComissionInfoDelegate = new System.ServiceModel.ClientBase<IServiceOptimizator>.EndOperationDelegate(this.OnEndSaveComissionInfo);
             }
             if ((this.onSaveComissionInfoCompletedDelegate == null)) {
                 this.onSaveComissionInfoCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSaveComissionInfoCompleted);
@@ -161,7 +161,7 @@ namespace SOURCE {
         /// </summary>
         private void OnSaveShablonCompleted(object state) {
             if ((this.SaveShablonCompleted != null)) {
-                System.ServiceModel.ClientBase<SOURCE.IServiceOptimizator>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SOURCE.IServiceOptimizator>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServiceOptimizator>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceOptimizator>.InvokeAsyncCompletedEventArgs)(state));
                 this.SaveShablonCompleted(this, new SaveShablonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -175,10 +175,10 @@ namespace SOURCE {
         /// </summary>
         public void SaveShablonAsync(GEN_MODELS.AutoDokladModelShablon model, int id_construction, string key, int id_employee, object userState) {
             if ((this.onBeginSaveShablonDelegate == null)) {
-                this.onBeginSaveShablonDelegate = new System.ServiceModel.ClientBase<SOURCE.IServiceOptimizator>.BeginOperationDelegate(this.OnBeginSaveShablon);
+                this.onBeginSaveShablonDelegate = new System.ServiceModel.ClientBase<IServiceOptimizator>.BeginOperationDelegate(this.OnBeginSaveShablon);
             }
             if ((this.onEndSaveShablonDelegate == null)) {
-                this.onEndSaveShablonDelegate = new System.ServiceModel.ClientBase<SOURCE.IServiceOptimizator>.EndOperationDelegate(this.OnEndSaveShablon);
+                this.onEndSaveShablonDelegate = new System.ServiceModel.ClientBase<IServiceOptimizator>.EndOperationDelegate(this.OnEndSaveShablon);
             }
             if ((this.onSaveShablonCompletedDelegate == null)) {
                 this.onSaveShablonCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSaveShablonCompleted);
@@ -231,7 +231,7 @@ namespace SOURCE {
         /// </summary>
         private void OnDeleteShablonCompleted(object state) {
             if ((this.DeleteShablonCompleted != null)) {
-                System.ServiceModel.ClientBase<SOURCE.IServiceOptimizator>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SOURCE.IServiceOptimizator>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServiceOptimizator>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceOptimizator>.InvokeAsyncCompletedEventArgs)(state));
                 this.DeleteShablonCompleted(this, new DeleteShablonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -245,10 +245,10 @@ namespace SOURCE {
         /// </summary>
         public void DeleteShablonAsync(int id_shablon, int id_construction, string key, int id_employee, object userState) {
             if ((this.onBeginDeleteShablonDelegate == null)) {
-                this.onBeginDeleteShablonDelegate = new System.ServiceModel.ClientBase<SOURCE.IServiceOptimizator>.BeginOperationDelegate(this.OnBeginDeleteShablon);
+                this.onBeginDeleteShablonDelegate = new System.ServiceModel.ClientBase<IServiceOptimizator>.BeginOperationDelegate(this.OnBeginDeleteShablon);
             }
             if ((this.onEndDeleteShablonDelegate == null)) {
-                this.onEndDeleteShablonDelegate = new System.ServiceModel.ClientBase<SOURCE.IServiceOptimizator>.EndOperationDelegate(this.OnEndDeleteShablon);
+                this.onEndDeleteShablonDelegate = new System.ServiceModel.ClientBase<IServiceOptimizator>.EndOperationDelegate(this.OnEndDeleteShablon);
             }
             if ((this.onDeleteShablonCompletedDelegate == null)) {
                 this.onDeleteShablonCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnDeleteShablonCompleted);
@@ -299,7 +299,7 @@ namespace SOURCE {
         /// </summary>
         private void OnEditShablonCompleted(object state) {
             if ((this.EditShablonCompleted != null)) {
-                System.ServiceModel.ClientBase<SOURCE.IServiceOptimizator>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SOURCE.IServiceOptimizator>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServiceOptimizator>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceOptimizator>.InvokeAsyncCompletedEventArgs)(state));
                 this.EditShablonCompleted(this, new EditShablonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -313,10 +313,10 @@ namespace SOURCE {
         /// </summary>
         public void EditShablonAsync(GEN_MODELS.AutoDokladModelShablon model, int id_construction, string key, int id_employee, object userState) {
             if ((this.onBeginEditShablonDelegate == null)) {
-                this.onBeginEditShablonDelegate = new System.ServiceModel.ClientBase<SOURCE.IServiceOptimizator>.BeginOperationDelegate(this.OnBeginEditShablon);
+                this.onBeginEditShablonDelegate = new System.ServiceModel.ClientBase<IServiceOptimizator>.BeginOperationDelegate(this.OnBeginEditShablon);
             }
             if ((this.onEndEditShablonDelegate == null)) {
-                this.onEndEditShablonDelegate = new System.ServiceModel.ClientBase<SOURCE.IServiceOptimizator>.EndOperationDelegate(this.OnEndEditShablon);
+                this.onEndEditShablonDelegate = new System.ServiceModel.ClientBase<IServiceOptimizator>.EndOperationDelegate(this.OnEndEditShablon);
             }
             if ((this.onEditShablonCompletedDelegate == null)) {
                 this.onEditShablonCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnEditShablonCompleted);
@@ -370,7 +370,7 @@ namespace SOURCE {
         /// </summary>
         private void OnGetShablonCompleted(object state) {
             if ((this.GetShablonCompleted != null)) {
-                System.ServiceModel.ClientBase<SOURCE.IServiceOptimizator>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SOURCE.IServiceOptimizator>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServiceOptimizator>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceOptimizator>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetShablonCompleted(this, new GetShablonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -384,10 +384,10 @@ namespace SOURCE {
         /// </summary>
         public void GetShablonAsync(int id_construction, string key, int id_employee, object userState) {
             if ((this.onBeginGetShablonDelegate == null)) {
-                this.onBeginGetShablonDelegate = new System.ServiceModel.ClientBase<SOURCE.IServiceOptimizator>.BeginOperationDelegate(this.OnBeginGetShablon);
+                this.onBeginGetShablonDelegate = new System.ServiceModel.ClientBase<IServiceOptimizator>.BeginOperationDelegate(this.OnBeginGetShablon);
             }
             if ((this.onEndGetShablonDelegate == null)) {
-                this.onEndGetShablonDelegate = new System.ServiceModel.ClientBase<SOURCE.IServiceOptimizator>.EndOperationDelegate(this.OnEndGetShablon);
+                this.onEndGetShablonDelegate = new System.ServiceModel.ClientBase<IServiceOptimizator>.EndOperationDelegate(this.OnEndGetShablon);
             }
             if ((this.onGetShablonCompletedDelegate == null)) {
                 this.onGetShablonCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetShablonCompleted);
@@ -439,7 +439,7 @@ namespace SOURCE {
         /// </summary>
         private void OnSaveGeneratedReportCompleted(object state) {
             if ((this.SaveGeneratedReportCompleted != null)) {
-                System.ServiceModel.ClientBase<SOURCE.IServiceOptimizator>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SOURCE.IServiceOptimizator>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServiceOptimizator>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceOptimizator>.InvokeAsyncCompletedEventArgs)(state));
                 this.SaveGeneratedReportCompleted(this, new SaveGeneratedReportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -453,10 +453,10 @@ namespace SOURCE {
         /// </summary>
         public void SaveGeneratedReportAsync(GEN_MODELS.AutoDokladModelGeneratedReport report, int id_construction, string key, int id_employee, object userState) {
             if ((this.onBeginSaveGeneratedReportDelegate == null)) {
-                this.onBeginSaveGeneratedReportDelegate = new System.ServiceModel.ClientBase<SOURCE.IServiceOptimizator>.BeginOperationDelegate(this.OnBeginSaveGeneratedReport);
+                this.onBeginSaveGeneratedReportDelegate = new System.ServiceModel.ClientBase<IServiceOptimizator>.BeginOperationDelegate(this.OnBeginSaveGeneratedReport);
             }
             if ((this.onEndSaveGeneratedReportDelegate == null)) {
-                this.onEndSaveGeneratedReportDelegate = new System.ServiceModel.ClientBase<SOURCE.IServiceOptimizator>.EndOperationDelegate(this.OnEndSaveGeneratedReport);
+                this.onEndSaveGeneratedReportDelegate = new System.ServiceModel.ClientBase<IServiceOptimizator>.EndOperationDelegate(this.OnEndSaveGeneratedReport);
             }
             if ((this.onSaveGeneratedReportCompletedDelegate == null)) {
                 this.onSaveGeneratedReportCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSaveGeneratedReportCompleted);
@@ -507,7 +507,7 @@ namespace SOURCE {
         /// </summary>
         private void OnDeleteGeneratedReportCompleted(object state) {
             if ((this.DeleteGeneratedReportCompleted != null)) {
-                System.ServiceModel.ClientBase<SOURCE.IServiceOptimizator>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SOURCE.IServiceOptimizator>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServiceOptimizator>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceOptimizator>.InvokeAsyncCompletedEventArgs)(state));
                 this.DeleteGeneratedReportCompleted(this, new DeleteGeneratedReportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -521,10 +521,10 @@ namespace SOURCE {
         /// </summary>
         public void DeleteGeneratedReportAsync(int id_report, int id_construction, string key, int id_employee, object userState) {
             if ((this.onBeginDeleteGeneratedReportDelegate == null)) {
-                this.onBeginDeleteGeneratedReportDelegate = new System.ServiceModel.ClientBase<SOURCE.IServiceOptimizator>.BeginOperationDelegate(this.OnBeginDeleteGeneratedReport);
+                this.onBeginDeleteGeneratedReportDelegate = new System.ServiceModel.ClientBase<IServiceOptimizator>.BeginOperationDelegate(this.OnBeginDeleteGeneratedReport);
             }
             if ((this.onEndDeleteGeneratedReportDelegate == null)) {
-                this.onEndDeleteGeneratedReportDelegate = new System.ServiceModel.ClientBase<SOURCE.IServiceOptimizator>.EndOperationDelegate(this.OnEndDeleteGeneratedReport);
+                this.onEndDeleteGeneratedReportDelegate = new System.ServiceModel.ClientBase<IServiceOptimizator>.EndOperationDelegate(this.OnEndDeleteGeneratedReport);
             }
             if ((this.onDeleteGeneratedReportCompletedDelegate == null)) {
                 this.onDeleteGeneratedReportCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnDeleteGeneratedReportCompleted);
@@ -574,7 +574,7 @@ namespace SOURCE {
         /// </summary>
         private void OnGetGeneratedReportCompleted(object state) {
             if ((this.GetGeneratedReportCompleted != null)) {
-                System.ServiceModel.ClientBase<SOURCE.IServiceOptimizator>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SOURCE.IServiceOptimizator>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServiceOptimizator>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceOptimizator>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetGeneratedReportCompleted(this, new GetGeneratedReportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -588,10 +588,10 @@ namespace SOURCE {
         /// </summary>
         public void GetGeneratedReportAsync(int id_construction, string key, int id_employee, object userState) {
             if ((this.onBeginGetGeneratedReportDelegate == null)) {
-                this.onBeginGetGeneratedReportDelegate = new System.ServiceModel.ClientBase<SOURCE.IServiceOptimizator>.BeginOperationDelegate(this.OnBeginGetGeneratedReport);
+                this.onBeginGetGeneratedReportDelegate = new System.ServiceModel.ClientBase<IServiceOptimizator>.BeginOperationDelegate(this.OnBeginGetGeneratedReport);
             }
             if ((this.onEndGetGeneratedReportDelegate == null)) {
-                this.onEndGetGeneratedReportDelegate = new System.ServiceModel.ClientBase<SOURCE.IServiceOptimizator>.EndOperationDelegate(this.OnEndGetGeneratedReport);
+                this.onEndGetGeneratedReportDelegate = new System.ServiceModel.ClientBase<IServiceOptimizator>.EndOperationDelegate(this.OnEndGetGeneratedReport);
             }
             if ((this.onGetGeneratedReportCompletedDelegate == null)) {
                 this.onGetGeneratedReportCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetGeneratedReportCompleted);
@@ -641,7 +641,7 @@ namespace SOURCE {
         /// </summary>
         private void OnGetOneShablonCompleted(object state) {
             if ((this.GetOneShablonCompleted != null)) {
-                System.ServiceModel.ClientBase<SOURCE.IServiceOptimizator>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SOURCE.IServiceOptimizator>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServiceOptimizator>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceOptimizator>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetOneShablonCompleted(this, new GetOneShablonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -655,10 +655,10 @@ namespace SOURCE {
         /// </summary>
         public void GetOneShablonAsync(int id_construction, string key, int id_employee, int id_shablon, object userState) {
             if ((this.onBeginGetOneShablonDelegate == null)) {
-                this.onBeginGetOneShablonDelegate = new System.ServiceModel.ClientBase<SOURCE.IServiceOptimizator>.BeginOperationDelegate(this.OnBeginGetOneShablon);
+                this.onBeginGetOneShablonDelegate = new System.ServiceModel.ClientBase<IServiceOptimizator>.BeginOperationDelegate(this.OnBeginGetOneShablon);
             }
             if ((this.onEndGetOneShablonDelegate == null)) {
-                this.onEndGetOneShablonDelegate = new System.ServiceModel.ClientBase<SOURCE.IServiceOptimizator>.EndOperationDelegate(this.OnEndGetOneShablon);
+                this.onEndGetOneShablonDelegate = new System.ServiceModel.ClientBase<IServiceOptimizator>.EndOperationDelegate(this.OnEndGetOneShablon);
             }
             if ((this.onGetOneShablonCompletedDelegate == null)) {
                 this.onGetOneShablonCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetOneShablonCompleted);

@@ -1,8 +1,6 @@
 #pragma warning disable 1591
 
-namespace ServiceOptimizator {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+namespace IXVALIX {
     public partial class ServiceOptimizatorClient : System.ServiceModel.ClientBase<IServiceOptimizator>, IServiceOptimizator {
         private System.IAsyncResult OnBeginGetOneGeneratedReport(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int id_construction = ((int)(inValues[0]));

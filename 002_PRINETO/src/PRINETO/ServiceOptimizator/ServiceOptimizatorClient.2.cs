@@ -1,8 +1,6 @@
-namespace PRINETO.ServiceOptimizator {
+namespace IXVALIX {
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ServiceOptimizatorClient : System.ServiceModel.ClientBase<IServiceOptimizator>, IServiceOptimizator {
         
         /// <remarks/>
@@ -25,7 +23,7 @@ namespace PRINETO.ServiceOptimizator {
         }
         
         /// <remarks/>
-        public PRINETO.GEN_MODELS.OptimizatorModelDeviationsQuantityToMeeting GetDeviationsQuantityToMeeting(int id_meeting, int id_employee, int id_construction, string key) {
+        public GEN_MODELS.OptimizatorModelDeviationsQuantityToMeeting GetDeviationsQuantityToMeeting(int id_meeting, int id_employee, int id_construction, string key) {
             return base.Channel.GetDeviationsQuantityToMeeting(id_meeting, id_employee, id_construction, key);
         }
         
@@ -37,7 +35,7 @@ namespace PRINETO.ServiceOptimizator {
         
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public PRINETO.GEN_MODELS.OptimizatorModelDeviationsQuantityToMeeting EndGetDeviationsQuantityToMeeting(System.IAsyncResult result) {
+        public GEN_MODELS.OptimizatorModelDeviationsQuantityToMeeting EndGetDeviationsQuantityToMeeting(System.IAsyncResult result) {
             return base.Channel.EndGetDeviationsQuantityToMeeting(result);
         }
         
@@ -50,7 +48,7 @@ namespace PRINETO.ServiceOptimizator {
         }
         
         private object[] OnEndGetDeviationsQuantityToMeeting(System.IAsyncResult result) {
-            PRINETO.GEN_MODELS.OptimizatorModelDeviationsQuantityToMeeting retVal =
+            GEN_MODELS.OptimizatorModelDeviationsQuantityToMeeting retVal =
                     this.EndGetDeviationsQuantityToMeeting(result);
             return new object[] {
                     retVal};
@@ -144,7 +142,7 @@ namespace PRINETO.ServiceOptimizator {
         }
         
         /// <remarks/>
-        public PRINETO.GEN_MODELS.OyModelSubconstructionProblem GetSubconstructionProblem(int id_employee, int id_construction, string key) {
+        public GEN_MODELS.OyModelSubconstructionProblem GetSubconstructionProblem(int id_employee, int id_construction, string key) {
             return base.Channel.GetSubconstructionProblem(id_employee, id_construction, key);
         }
         
@@ -156,7 +154,7 @@ namespace PRINETO.ServiceOptimizator {
         
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public PRINETO.GEN_MODELS.OyModelSubconstructionProblem EndGetSubconstructionProblem(System.IAsyncResult result) {
+        public GEN_MODELS.OyModelSubconstructionProblem EndGetSubconstructionProblem(System.IAsyncResult result) {
             return base.Channel.EndGetSubconstructionProblem(result);
         }
         
@@ -168,7 +166,7 @@ namespace PRINETO.ServiceOptimizator {
         }
         
         private object[] OnEndGetSubconstructionProblem(System.IAsyncResult result) {
-            PRINETO.GEN_MODELS.OyModelSubconstructionProblem retVal =
+            GEN_MODELS.OyModelSubconstructionProblem retVal =
                     this.EndGetSubconstructionProblem(result);
             return new object[] {
                     retVal};
@@ -204,7 +202,7 @@ namespace PRINETO.ServiceOptimizator {
         }
         
         /// <remarks/>
-        public PRINETO.GEN_MODELS.OyModelSubconstructionProblemV2 GetSubconstructionProblemV2(int id_employee, int id_construction, string key) {
+        public GEN_MODELS.OyModelSubconstructionProblemV2 GetSubconstructionProblemV2(int id_employee, int id_construction, string key) {
             return base.Channel.GetSubconstructionProblemV2(id_employee, id_construction, key);
         }
         
@@ -216,7 +214,7 @@ namespace PRINETO.ServiceOptimizator {
         
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public PRINETO.GEN_MODELS.OyModelSubconstructionProblemV2 EndGetSubconstructionProblemV2(System.IAsyncResult result) {
+        public GEN_MODELS.OyModelSubconstructionProblemV2 EndGetSubconstructionProblemV2(System.IAsyncResult result) {
             return base.Channel.EndGetSubconstructionProblemV2(result);
         }
         
@@ -228,7 +226,7 @@ namespace PRINETO.ServiceOptimizator {
         }
         
         private object[] OnEndGetSubconstructionProblemV2(System.IAsyncResult result) {
-            PRINETO.GEN_MODELS.OyModelSubconstructionProblemV2 retVal =
+            GEN_MODELS.OyModelSubconstructionProblemV2 retVal =
                     this.EndGetSubconstructionProblemV2(result);
             return new object[] {
                     retVal};
@@ -264,7 +262,7 @@ namespace PRINETO.ServiceOptimizator {
         }
         
         /// <remarks/>
-        public PRINETO.GEN_MODELS.ReportsModelScriptHistory[] GetScriptHistory(int id_employee, int id_construction, string key, int log_emplyee_module, int log_id_report) {
+        public GEN_MODELS.ReportsModelScriptHistory[] GetScriptHistory(int id_employee, int id_construction, string key, int log_emplyee_module, int log_id_report) {
             return base.Channel.GetScriptHistory(id_employee, id_construction, key, log_emplyee_module, log_id_report);
         }
         
@@ -276,7 +274,7 @@ namespace PRINETO.ServiceOptimizator {
         
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public PRINETO.GEN_MODELS.ReportsModelScriptHistory[] EndGetScriptHistory(System.IAsyncResult result) {
+        public GEN_MODELS.ReportsModelScriptHistory[] EndGetScriptHistory(System.IAsyncResult result) {
             return base.Channel.EndGetScriptHistory(result);
         }
         
@@ -290,7 +288,7 @@ namespace PRINETO.ServiceOptimizator {
         }
         
         private object[] OnEndGetScriptHistory(System.IAsyncResult result) {
-            PRINETO.GEN_MODELS.ReportsModelScriptHistory[] retVal =
+            GEN_MODELS.ReportsModelScriptHistory[] retVal =
                     this.EndGetScriptHistory(result);
             return new object[] {
                     retVal};
@@ -328,7 +326,7 @@ namespace PRINETO.ServiceOptimizator {
         }
         
         /// <remarks/>
-        public PRINETO.GEN_MODELS.OyModelTagsContentLable[] GetTagsContentLable(int id_employee, int id_construction, string key) {
+        public GEN_MODELS.OyModelTagsContentLable[] GetTagsContentLable(int id_employee, int id_construction, string key) {
             return base.Channel.GetTagsContentLable(id_employee, id_construction, key);
         }
         
@@ -340,7 +338,7 @@ namespace PRINETO.ServiceOptimizator {
         
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public PRINETO.GEN_MODELS.OyModelTagsContentLable[] EndGetTagsContentLable(System.IAsyncResult result) {
+        public GEN_MODELS.OyModelTagsContentLable[] EndGetTagsContentLable(System.IAsyncResult result) {
             return base.Channel.EndGetTagsContentLable(result);
         }
         
@@ -352,7 +350,7 @@ namespace PRINETO.ServiceOptimizator {
         }
         
         private object[] OnEndGetTagsContentLable(System.IAsyncResult result) {
-            PRINETO.GEN_MODELS.OyModelTagsContentLable[] retVal =
+            GEN_MODELS.OyModelTagsContentLable[] retVal =
                     this.EndGetTagsContentLable(result);
             return new object[] {
                     retVal};
@@ -388,7 +386,7 @@ namespace PRINETO.ServiceOptimizator {
         }
         
         /// <remarks/>
-        public PRINETO.GEN_MODELS.OyModelWorkWithoutSubcontractor[] GetWorkWithoutSubcontractor(int id_employee, int id_construction, string key) {
+        public GEN_MODELS.OyModelWorkWithoutSubcontractor[] GetWorkWithoutSubcontractor(int id_employee, int id_construction, string key) {
             return base.Channel.GetWorkWithoutSubcontractor(id_employee, id_construction, key);
         }
         
@@ -400,7 +398,7 @@ namespace PRINETO.ServiceOptimizator {
         
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public PRINETO.GEN_MODELS.OyModelWorkWithoutSubcontractor[] EndGetWorkWithoutSubcontractor(System.IAsyncResult result) {
+        public GEN_MODELS.OyModelWorkWithoutSubcontractor[] EndGetWorkWithoutSubcontractor(System.IAsyncResult result) {
             return base.Channel.EndGetWorkWithoutSubcontractor(result);
         }
         
@@ -412,7 +410,7 @@ namespace PRINETO.ServiceOptimizator {
         }
         
         private object[] OnEndGetWorkWithoutSubcontractor(System.IAsyncResult result) {
-            PRINETO.GEN_MODELS.OyModelWorkWithoutSubcontractor[] retVal =
+            GEN_MODELS.OyModelWorkWithoutSubcontractor[] retVal =
                     this.EndGetWorkWithoutSubcontractor(result);
             return new object[] {
                     retVal};
@@ -448,7 +446,7 @@ namespace PRINETO.ServiceOptimizator {
         }
         
         /// <remarks/>
-        public PRINETO.GEN_MODELS.OyModelWorkWithoutSubcontractorV2[] GetWorkWithoutSubcontractorV2(int id_employee, int id_construction, string key) {
+        public GEN_MODELS.OyModelWorkWithoutSubcontractorV2[] GetWorkWithoutSubcontractorV2(int id_employee, int id_construction, string key) {
             return base.Channel.GetWorkWithoutSubcontractorV2(id_employee, id_construction, key);
         }
         
@@ -460,7 +458,7 @@ namespace PRINETO.ServiceOptimizator {
         
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public PRINETO.GEN_MODELS.OyModelWorkWithoutSubcontractorV2[] EndGetWorkWithoutSubcontractorV2(System.IAsyncResult result) {
+        public GEN_MODELS.OyModelWorkWithoutSubcontractorV2[] EndGetWorkWithoutSubcontractorV2(System.IAsyncResult result) {
             return base.Channel.EndGetWorkWithoutSubcontractorV2(result);
         }
         
@@ -472,7 +470,7 @@ namespace PRINETO.ServiceOptimizator {
         }
         
         private object[] OnEndGetWorkWithoutSubcontractorV2(System.IAsyncResult result) {
-            PRINETO.GEN_MODELS.OyModelWorkWithoutSubcontractorV2[] retVal =
+            GEN_MODELS.OyModelWorkWithoutSubcontractorV2[] retVal =
                     this.EndGetWorkWithoutSubcontractorV2(result);
             return new object[] {
                     retVal};
@@ -508,7 +506,7 @@ namespace PRINETO.ServiceOptimizator {
         }
         
         /// <remarks/>
-        public PRINETO.GEN_MODELS.OptimizatorModelStrafPrisutstriveHistory[] GetStrafPrisutstriveHistory(int id_employee, int id_construction, string key) {
+        public GEN_MODELS.OptimizatorModelStrafPrisutstriveHistory[] GetStrafPrisutstriveHistory(int id_employee, int id_construction, string key) {
             return base.Channel.GetStrafPrisutstriveHistory(id_employee, id_construction, key);
         }
         
@@ -520,7 +518,7 @@ namespace PRINETO.ServiceOptimizator {
         
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public PRINETO.GEN_MODELS.OptimizatorModelStrafPrisutstriveHistory[] EndGetStrafPrisutstriveHistory(System.IAsyncResult result) {
+        public GEN_MODELS.OptimizatorModelStrafPrisutstriveHistory[] EndGetStrafPrisutstriveHistory(System.IAsyncResult result) {
             return base.Channel.EndGetStrafPrisutstriveHistory(result);
         }
         
@@ -532,7 +530,7 @@ namespace PRINETO.ServiceOptimizator {
         }
         
         private object[] OnEndGetStrafPrisutstriveHistory(System.IAsyncResult result) {
-            PRINETO.GEN_MODELS.OptimizatorModelStrafPrisutstriveHistory[] retVal =
+            GEN_MODELS.OptimizatorModelStrafPrisutstriveHistory[] retVal =
                     this.EndGetStrafPrisutstriveHistory(result);
             return new object[] {
                     retVal};

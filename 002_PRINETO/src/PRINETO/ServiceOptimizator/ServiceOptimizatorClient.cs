@@ -1,7 +1,7 @@
-namespace PRINETO.ServiceOptimizator {
+namespace IXVALIX {
     using System;
     
-    public partial class ServiceOptimizatorClient : System.ServiceModel.ClientBase<PRINETO.ServiceOptimizator.IServiceOptimizator>, PRINETO.ServiceOptimizator.IServiceOptimizator {
+    public partial class ServiceOptimizatorClient : System.ServiceModel.ClientBase<IServiceOptimizator>, IServiceOptimizator {
         
         /// <summary>
         /// Runs through the SendOrPostCallback that InvokeAsync posts to the synchronization
@@ -22,7 +22,7 @@ namespace PRINETO.ServiceOptimizator {
         /// Convenience overload with a null user state. The Completed handler then cannot tell
         /// concurrent calls apart through UserState.
         /// </summary>
-        public void EditQualityReportAsync(PRINETO.GEN_MODELS.OyModelQualityReport item, bool delete, bool changephoto, byte[] photo, int id_construction, string key, int id_employee) {
+        public void EditQualityReportAsync(GEN_MODELS.OyModelQualityReport item, bool delete, bool changephoto, byte[] photo, int id_construction, string key, int id_employee) {
             this.EditQualityReportAsync(item, delete, changephoto, photo, id_construction, key, id_employee, null);
         }
         
@@ -31,7 +31,7 @@ namespace PRINETO.ServiceOptimizator {
         /// reuse the same instances. The order of the object array below is a contract with
         /// OnBeginEditQualityReport, which reads the values back by position.
         /// </summary>
-        public void EditQualityReportAsync(PRINETO.GEN_MODELS.OyModelQualityReport item, bool delete, bool changephoto, byte[] photo, int id_construction, string key, int id_employee, object userState) {
+        public void EditQualityReportAsync(GEN_MODELS.OyModelQualityReport item, bool delete, bool changephoto, byte[] photo, int id_construction, string key, int id_employee, object userState) {
             if ((this.onBeginEditQualityReportDelegate == null)) {
                 this.onBeginEditQualityReportDelegate = new BeginOperationDelegate(this.OnBeginEditQualityReport);
             }
@@ -58,17 +58,17 @@ namespace PRINETO.ServiceOptimizator {
         /// Blocking call on the calling thread. Unlike the async variant it also sends proof_doc,
         /// and a service failure surfaces as an exception here rather than in Error.
         /// </summary>
-        public PRINETO.GEN_MODELS.OyModelEditQualityReportV2Result EditQualityReportV2(PRINETO.GEN_MODELS.OyModelQualityReport item, bool delete, bool changephoto, byte[] photo, byte[] proof_doc, int id_construction, string key, int id_employee) {
+        public GEN_MODELS.OyModelEditQualityReportV2Result EditQualityReportV2(GEN_MODELS.OyModelQualityReport item, bool delete, bool changephoto, byte[] photo, byte[] proof_doc, int id_construction, string key, int id_employee) {
             return base.Channel.EditQualityReportV2(item, delete, changephoto, photo, proof_doc, id_construction, key, id_employee);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginEditQualityReportV2(PRINETO.GEN_MODELS.OyModelQualityReport item, bool delete, bool changephoto, byte[] photo, byte[] proof_doc, int id_construction, string key, int id_employee, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginEditQualityReportV2(GEN_MODELS.OyModelQualityReport item, bool delete, bool changephoto, byte[] photo, byte[] proof_doc, int id_construction, string key, int id_employee, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginEditQualityReportV2(item, delete, changephoto, photo, proof_doc, id_construction, key, id_employee, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public PRINETO.GEN_MODELS.OyModelEditQualityReportV2Result EndEditQualityReportV2(System.IAsyncResult result) {
+        public GEN_MODELS.OyModelEditQualityReportV2Result EndEditQualityReportV2(System.IAsyncResult result) {
             return base.Channel.EndEditQualityReportV2(result);
         }
         
@@ -78,7 +78,7 @@ namespace PRINETO.ServiceOptimizator {
         /// and makes the unboxing casts throw InvalidCastException.
         /// </summary>
         private System.IAsyncResult OnBeginEditQualityReportV2(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            PRINETO.GEN_MODELS.OyModelQualityReport item = ((PRINETO.GEN_MODELS.OyModelQualityReport)(inValues[0]));
+            GEN_MODELS.OyModelQualityReport item = ((GEN_MODELS.OyModelQualityReport)(inValues[0]));
             // Unboxing to bool or int requires a non-null element of exactly that type. A null or
             // a differently typed value at this index throws.
             bool delete = ((bool)(inValues[1]));
@@ -99,7 +99,7 @@ namespace PRINETO.ServiceOptimizator {
         /// results as object[]. The event args class reads the value from index 0.
         /// </summary>
         private object[] OnEndEditQualityReportV2(System.IAsyncResult result) {
-            PRINETO.GEN_MODELS.OyModelEditQualityReportV2Result retVal = this.EndEditQualityReportV2(result);
+            GEN_MODELS.OyModelEditQualityReportV2Result retVal = this.EndEditQualityReportV2(result);
             return new object[] {
                     retVal};
         }
@@ -114,7 +114,7 @@ namespace PRINETO.ServiceOptimizator {
         /// <summary>
         /// Forwards with a null user state. See the overload below.
         /// </summary>
-        public void EditQualityReportV2Async(PRINETO.GEN_MODELS.OyModelQualityReport item, bool delete, bool changephoto, byte[] photo, byte[] proof_doc, int id_construction, string key, int id_employee) {
+        public void EditQualityReportV2Async(GEN_MODELS.OyModelQualityReport item, bool delete, bool changephoto, byte[] photo, byte[] proof_doc, int id_construction, string key, int id_employee) {
             this.EditQualityReportV2Async(item, delete, changephoto, photo, proof_doc, id_construction, key, id_employee, null);
         }
         
@@ -122,7 +122,7 @@ namespace PRINETO.ServiceOptimizator {
         /// Same lazy delegate caching and positional packing as the other Async methods. The eight
         /// values here correspond one to one with indices 0 to 7 in OnBeginEditQualityReportV2.
         /// </summary>
-        public void EditQualityReportV2Async(PRINETO.GEN_MODELS.OyModelQualityReport item, bool delete, bool changephoto, byte[] photo, byte[] proof_doc, int id_construction, string key, int id_employee, object userState) {
+        public void EditQualityReportV2Async(GEN_MODELS.OyModelQualityReport item, bool delete, bool changephoto, byte[] photo, byte[] proof_doc, int id_construction, string key, int id_employee, object userState) {
             if ((this.onBeginEditQualityReportV2Delegate == null)) {
                 this.onBeginEditQualityReportV2Delegate = new BeginOperationDelegate(this.OnBeginEditQualityReportV2);
             }
@@ -147,17 +147,17 @@ namespace PRINETO.ServiceOptimizator {
         /// V3 adds extra_date but returns the same OyModelEditQualityReportV2Result type as V2.
         /// Callers can therefore share result handling between the two.
         /// </summary>
-        public PRINETO.GEN_MODELS.OyModelEditQualityReportV2Result EditQualityReportV3(PRINETO.GEN_MODELS.OyModelQualityReport item, bool delete, bool changephoto, byte[] photo, byte[] proof_doc, int id_construction, string key, int id_employee, System.Nullable<System.DateTime> extra_date) {
+        public GEN_MODELS.OyModelEditQualityReportV2Result EditQualityReportV3(GEN_MODELS.OyModelQualityReport item, bool delete, bool changephoto, byte[] photo, byte[] proof_doc, int id_construction, string key, int id_employee, System.Nullable<System.DateTime> extra_date) {
             return base.Channel.EditQualityReportV3(item, delete, changephoto, photo, proof_doc, id_construction, key, id_employee, extra_date);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginEditQualityReportV3(PRINETO.GEN_MODELS.OyModelQualityReport item, bool delete, bool changephoto, byte[] photo, byte[] proof_doc, int id_construction, string key, int id_employee, System.Nullable<System.DateTime> extra_date, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginEditQualityReportV3(GEN_MODELS.OyModelQualityReport item, bool delete, bool changephoto, byte[] photo, byte[] proof_doc, int id_construction, string key, int id_employee, System.Nullable<System.DateTime> extra_date, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginEditQualityReportV3(item, delete, changephoto, photo, proof_doc, id_construction, key, id_employee, extra_date, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public PRINETO.GEN_MODELS.OyModelEditQualityReportV2Result EndEditQualityReportV3(System.IAsyncResult result) {
+        public GEN_MODELS.OyModelEditQualityReportV2Result EndEditQualityReportV3(System.IAsyncResult result) {
             return base.Channel.EndEditQualityReportV3(result);
         }
         
@@ -166,7 +166,7 @@ namespace PRINETO.ServiceOptimizator {
         /// EditQualityReportV3Async and must stay last there too.
         /// </summary>
         private System.IAsyncResult OnBeginEditQualityReportV3(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            PRINETO.GEN_MODELS.OyModelQualityReport item = ((PRINETO.GEN_MODELS.OyModelQualityReport)(inValues[0]));
+            GEN_MODELS.OyModelQualityReport item = ((GEN_MODELS.OyModelQualityReport)(inValues[0]));
             bool delete = ((bool)(inValues[1]));
             bool changephoto = ((bool)(inValues[2]));
             byte[] photo = ((byte[])(inValues[3]));
@@ -186,7 +186,7 @@ namespace PRINETO.ServiceOptimizator {
         /// result here.
         /// </summary>
         private object[] OnEndEditQualityReportV3(System.IAsyncResult result) {
-            PRINETO.GEN_MODELS.OyModelEditQualityReportV2Result retVal = this.EndEditQualityReportV3(result);
+            GEN_MODELS.OyModelEditQualityReportV2Result retVal = this.EndEditQualityReportV3(result);
             return new object[] {
                     retVal};
         }
@@ -198,7 +198,7 @@ namespace PRINETO.ServiceOptimizator {
             }
         }
 
-        public void EditQualityReportV3Async(PRINETO.GEN_MODELS.OyModelQualityReport item, bool delete, bool changephoto, byte[] photo, byte[] proof_doc, int id_construction, string key, int id_employee, System.Nullable<System.DateTime> extra_date) {
+        public void EditQualityReportV3Async(GEN_MODELS.OyModelQualityReport item, bool delete, bool changephoto, byte[] photo, byte[] proof_doc, int id_construction, string key, int id_employee, System.Nullable<System.DateTime> extra_date) {
             this.EditQualityReportV3Async(item, delete, changephoto, photo, proof_doc, id_construction, key, id_employee, extra_date, null);
         }
         
@@ -206,7 +206,7 @@ namespace PRINETO.ServiceOptimizator {
         /// Packs nine values. extra_date may be null, which the matching unboxing in
         /// OnBeginEditQualityReportV3 accepts.
         /// </summary>
-        public void EditQualityReportV3Async(PRINETO.GEN_MODELS.OyModelQualityReport item, bool delete, bool changephoto, byte[] photo, byte[] proof_doc, int id_construction, string key, int id_employee, System.Nullable<System.DateTime> extra_date, object userState) {
+        public void EditQualityReportV3Async(GEN_MODELS.OyModelQualityReport item, bool delete, bool changephoto, byte[] photo, byte[] proof_doc, int id_construction, string key, int id_employee, System.Nullable<System.DateTime> extra_date, object userState) {
             if ((this.onBeginEditQualityReportV3Delegate == null)) {
                 this.onBeginEditQualityReportV3Delegate = new BeginOperationDelegate(this.OnBeginEditQualityReportV3);
             }
@@ -232,12 +232,12 @@ namespace PRINETO.ServiceOptimizator {
         /// Returns a plain string rather than a result model. How to read success or failure from
         /// it is up to the caller.
         /// </summary>
-        public string TechndazorQualityReportEdit(PRINETO.GEN_MODELS.OyModelTechndazorQualityReportEdit item, byte[] photo, int id_construction, string key) {
+        public string TechndazorQualityReportEdit(GEN_MODELS.OyModelTechndazorQualityReportEdit item, byte[] photo, int id_construction, string key) {
             return base.Channel.TechndazorQualityReportEdit(item, photo, id_construction, key);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginTechndazorQualityReportEdit(PRINETO.GEN_MODELS.OyModelTechndazorQualityReportEdit item, byte[] photo, int id_construction, string key, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginTechndazorQualityReportEdit(GEN_MODELS.OyModelTechndazorQualityReportEdit item, byte[] photo, int id_construction, string key, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginTechndazorQualityReportEdit(item, photo, id_construction, key, callback, asyncState);
         }
         
@@ -251,7 +251,7 @@ namespace PRINETO.ServiceOptimizator {
         /// this operation, unlike the EditQualityReport family.
         /// </summary>
         private System.IAsyncResult OnBeginTechndazorQualityReportEdit(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            PRINETO.GEN_MODELS.OyModelTechndazorQualityReportEdit item = ((PRINETO.GEN_MODELS.OyModelTechndazorQualityReportEdit)(inValues[0]));
+            GEN_MODELS.OyModelTechndazorQualityReportEdit item = ((GEN_MODELS.OyModelTechndazorQualityReportEdit)(inValues[0]));
             byte[] photo = ((byte[])(inValues[1]));
             int id_construction = ((int)(inValues[2]));
             string key = ((string)(inValues[3]));
@@ -271,7 +271,7 @@ namespace PRINETO.ServiceOptimizator {
             }
         }
 
-        public void TechndazorQualityReportEditAsync(PRINETO.GEN_MODELS.OyModelTechndazorQualityReportEdit item, byte[] photo, int id_construction, string key) {
+        public void TechndazorQualityReportEditAsync(GEN_MODELS.OyModelTechndazorQualityReportEdit item, byte[] photo, int id_construction, string key) {
             this.TechndazorQualityReportEditAsync(item, photo, id_construction, key, null);
         }
         
@@ -279,7 +279,7 @@ namespace PRINETO.ServiceOptimizator {
         /// Array order item, photo, id_construction, key must match the indices read in
         /// OnBeginTechndazorQualityReportEdit.
         /// </summary>
-        public void TechndazorQualityReportEditAsync(PRINETO.GEN_MODELS.OyModelTechndazorQualityReportEdit item, byte[] photo, int id_construction, string key, object userState) {
+        public void TechndazorQualityReportEditAsync(GEN_MODELS.OyModelTechndazorQualityReportEdit item, byte[] photo, int id_construction, string key, object userState) {
             if ((this.onBeginTechndazorQualityReportEditDelegate == null)) {
                 this.onBeginTechndazorQualityReportEditDelegate = new BeginOperationDelegate(this.OnBeginTechndazorQualityReportEdit);
             }
@@ -442,12 +442,12 @@ namespace PRINETO.ServiceOptimizator {
         /// Sends the whole batch of approvals in one request. The single string result covers all
         /// entries in approveds.
         /// </summary>
-        public string ApprovedTechndazorQuality(PRINETO.GEN_MODELS.OyModelApprovedTechndazorQuality[] approveds, int id_construction, string key, int id_employee) {
+        public string ApprovedTechndazorQuality(GEN_MODELS.OyModelApprovedTechndazorQuality[] approveds, int id_construction, string key, int id_employee) {
             return base.Channel.ApprovedTechndazorQuality(approveds, id_construction, key, id_employee);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginApprovedTechndazorQuality(PRINETO.GEN_MODELS.OyModelApprovedTechndazorQuality[] approveds, int id_construction, string key, int id_employee, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginApprovedTechndazorQuality(GEN_MODELS.OyModelApprovedTechndazorQuality[] approveds, int id_construction, string key, int id_employee, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginApprovedTechndazorQuality(approveds, id_construction, key, id_employee, callback, asyncState);
         }
         
@@ -461,7 +461,7 @@ namespace PRINETO.ServiceOptimizator {
         /// values at indices 1 and 3 throw if null.
         /// </summary>
         private System.IAsyncResult OnBeginApprovedTechndazorQuality(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            PRINETO.GEN_MODELS.OyModelApprovedTechndazorQuality[] approveds = ((PRINETO.GEN_MODELS.OyModelApprovedTechndazorQuality[])(inValues[0]));
+            GEN_MODELS.OyModelApprovedTechndazorQuality[] approveds = ((GEN_MODELS.OyModelApprovedTechndazorQuality[])(inValues[0]));
             int id_construction = ((int)(inValues[1]));
             string key = ((string)(inValues[2]));
             int id_employee = ((int)(inValues[3]));
@@ -481,7 +481,7 @@ namespace PRINETO.ServiceOptimizator {
             }
         }
 
-        public void ApprovedTechndazorQualityAsync(PRINETO.GEN_MODELS.OyModelApprovedTechndazorQuality[] approveds, int id_construction, string key, int id_employee) {
+        public void ApprovedTechndazorQualityAsync(GEN_MODELS.OyModelApprovedTechndazorQuality[] approveds, int id_construction, string key, int id_employee) {
             this.ApprovedTechndazorQualityAsync(approveds, id_construction, key, id_employee, null);
         }
         
@@ -489,7 +489,7 @@ namespace PRINETO.ServiceOptimizator {
         /// Array order approveds, id_construction, key, id_employee must match
         /// OnBeginApprovedTechndazorQuality.
         /// </summary>
-        public void ApprovedTechndazorQualityAsync(PRINETO.GEN_MODELS.OyModelApprovedTechndazorQuality[] approveds, int id_construction, string key, int id_employee, object userState) {
+        public void ApprovedTechndazorQualityAsync(GEN_MODELS.OyModelApprovedTechndazorQuality[] approveds, int id_construction, string key, int id_employee, object userState) {
             if ((this.onBeginApprovedTechndazorQualityDelegate == null)) {
                 this.onBeginApprovedTechndazorQualityDelegate = new BeginOperationDelegate(this.OnBeginApprovedTechndazorQuality);
             }
@@ -510,7 +510,7 @@ namespace PRINETO.ServiceOptimizator {
         /// Loads helper data for report editing. It takes the same id_construction, key and
         /// id_employee triple as the edit calls.
         /// </summary>
-        public PRINETO.GEN_MODELS.OyModelEditQualityHelper GetEditQualityHelper(int id_construction, string key, int id_employee) {
+        public GEN_MODELS.OyModelEditQualityHelper GetEditQualityHelper(int id_construction, string key, int id_employee) {
             return base.Channel.GetEditQualityHelper(id_construction, key, id_employee);
         }
         
@@ -520,7 +520,7 @@ namespace PRINETO.ServiceOptimizator {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public PRINETO.GEN_MODELS.OyModelEditQualityHelper EndGetEditQualityHelper(System.IAsyncResult result) {
+        public GEN_MODELS.OyModelEditQualityHelper EndGetEditQualityHelper(System.IAsyncResult result) {
             return base.Channel.EndGetEditQualityHelper(result);
         }
         
@@ -536,7 +536,7 @@ namespace PRINETO.ServiceOptimizator {
         }
         
         private object[] OnEndGetEditQualityHelper(System.IAsyncResult result) {
-            PRINETO.GEN_MODELS.OyModelEditQualityHelper retVal = this.EndGetEditQualityHelper(result);
+            GEN_MODELS.OyModelEditQualityHelper retVal = this.EndGetEditQualityHelper(result);
             return new object[] {
                     retVal};
         }
@@ -575,7 +575,7 @@ namespace PRINETO.ServiceOptimizator {
         /// Besides the usual triple, passes log_emplyee_module and log_id_report straight through
         /// to the service. The parameter names are spelled exactly as in the service contract.
         /// </summary>
-        public PRINETO.GEN_MODELS.ComissionModelComissionInfo GetComissionInfo(int id_construction, string key, int id_employee, int log_emplyee_module, int log_id_report) {
+        public GEN_MODELS.ComissionModelComissionInfo GetComissionInfo(int id_construction, string key, int id_employee, int log_emplyee_module, int log_id_report) {
             return base.Channel.GetComissionInfo(id_construction, key, id_employee, log_emplyee_module, log_id_report);
         }
         
@@ -585,7 +585,7 @@ namespace PRINETO.ServiceOptimizator {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public PRINETO.GEN_MODELS.ComissionModelComissionInfo EndGetComissionInfo(System.IAsyncResult result) {
+        public GEN_MODELS.ComissionModelComissionInfo EndGetComissionInfo(System.IAsyncResult result) {
             return base.Channel.EndGetComissionInfo(result);
         }
         
@@ -606,7 +606,7 @@ namespace PRINETO.ServiceOptimizator {
         /// Single-element result array read at index 0 by GetComissionInfoCompletedEventArgs.
         /// </summary>
         private object[] OnEndGetComissionInfo(System.IAsyncResult result) {
-            PRINETO.GEN_MODELS.ComissionModelComissionInfo retVal = this.EndGetComissionInfo(result);
+            GEN_MODELS.ComissionModelComissionInfo retVal = this.EndGetComissionInfo(result);
             return new object[] {
                     retVal};
         }

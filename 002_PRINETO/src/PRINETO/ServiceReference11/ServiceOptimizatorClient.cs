@@ -1,10 +1,10 @@
-namespace PRINETO.ServiceReference11 {
+namespace IXVALIX {
     
     
     /// <summary>
     /// Представляет прокси-сервер для Service.
     /// </summary>
-    public partial class ServiceOptimizatorClient : System.ServiceModel.ClientBase<PRINETO.ServiceReference11.IServiceOptimizator>, PRINETO.ServiceReference11.IServiceOptimizator {
+    public partial class ServiceOptimizatorClient : System.ServiceModel.ClientBase<IServiceOptimizator>, IServiceOptimizator {
         
         /// <summary>
         /// Runs through the SendOrPostCallback that InvokeAsync posts when the call finishes, so
@@ -16,7 +16,7 @@ namespace PRINETO.ServiceReference11 {
                 // The state is always the InvokeAsyncCompletedEventArgs built by ClientBase.
                 // Results carries the array returned by the matching OnEnd method. Error is set
                 // instead when the call failed.
-                System.ServiceModel.ClientBase<PRINETO.ServiceReference11.IServiceOptimizator>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<PRINETO.ServiceReference11.IServiceOptimizator>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServiceOptimizator>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceOptimizator>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetComissionCompleted(this, new GetComissionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -37,10 +37,10 @@ namespace PRINETO.ServiceReference11 {
             // The three delegates are created on the first call and reused by every later call on
             // this client instance. This avoids a new allocation each time.
             if ((this.onBeginGetComissionDelegate == null)) {
-                this.onBeginGetComissionDelegate = new System.ServiceModel.ClientBase<PRINETO.ServiceReference11.IServiceOptimizator>.BeginOperationDelegate(this.OnBeginGetComission);
+                this.onBeginGetComissionDelegate = new System.ServiceModel.ClientBase<IServiceOptimizator>.BeginOperationDelegate(this.OnBeginGetComission);
             }
             if ((this.onEndGetComissionDelegate == null)) {
-                this.onEndGetComissionDelegate = new System.ServiceModel.ClientBase<PRINETO.ServiceReference11.IServiceOptimizator>.EndOperationDelegate(this.OnEndGetComission);
+                this.onEndGetComissionDelegate = new System.ServiceModel.ClientBase<IServiceOptimizator>.EndOperationDelegate(this.OnEndGetComission);
             }
             if ((this.onGetComissionCompletedDelegate == null)) {
                 this.onGetComissionCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetComissionCompleted);
@@ -112,7 +112,7 @@ namespace PRINETO.ServiceReference11 {
         /// </summary>
         private void OnSaveComissionCompleted(object state) {
             if ((this.SaveComissionCompleted != null)) {
-                System.ServiceModel.ClientBase<PRINETO.ServiceReference11.IServiceOptimizator>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<PRINETO.ServiceReference11.IServiceOptimizator>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServiceOptimizator>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceOptimizator>.InvokeAsyncCompletedEventArgs)(state));
                 this.SaveComissionCompleted(this, new SaveComissionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -132,10 +132,10 @@ namespace PRINETO.ServiceReference11 {
         public void SaveComissionAsync(GEN_MODELS.OptimizatorModelComission model, int id_construction, string key, int id_employee, object userState) {
             // Delegates are created once per client and cached for all later SaveComission calls.
             if ((this.onBeginSaveComissionDelegate == null)) {
-                this.onBeginSaveComissionDelegate = new System.ServiceModel.ClientBase<PRINETO.ServiceReference11.IServiceOptimizator>.BeginOperationDelegate(this.OnBeginSaveComission);
+                this.onBeginSaveComissionDelegate = new System.ServiceModel.ClientBase<IServiceOptimizator>.BeginOperationDelegate(this.OnBeginSaveComission);
             }
             if ((this.onEndSaveComissionDelegate == null)) {
-                this.onEndSaveComissionDelegate = new System.ServiceModel.ClientBase<PRINETO.ServiceReference11.IServiceOptimizator>.EndOperationDelegate(this.OnEndSaveComission);
+                this.onEndSaveComissionDelegate = new System.ServiceModel.ClientBase<IServiceOptimizator>.EndOperationDelegate(this.OnEndSaveComission);
             }
             if ((this.onSaveComissionCompletedDelegate == null)) {
                 this.onSaveComissionCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSaveComissionCompleted);
@@ -205,7 +205,7 @@ namespace PRINETO.ServiceReference11 {
         /// </summary>
         private void OnSaveOptimizationFactCompleted(object state) {
             if ((this.SaveOptimizationFactCompleted != null)) {
-                System.ServiceModel.ClientBase<PRINETO.ServiceReference11.IServiceOptimizator>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<PRINETO.ServiceReference11.IServiceOptimizator>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServiceOptimizator>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceOptimizator>.InvokeAsyncCompletedEventArgs)(state));
                 this.SaveOptimizationFactCompleted(this, new SaveOptimizationFactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -224,10 +224,10 @@ namespace PRINETO.ServiceReference11 {
         public void SaveOptimizationFactAsync(GEN_MODELS.FactModelBD_Optimization item, byte[] photo, int id_construction, string key, int id_employee, object userState) {
             // Delegates are cached after first use for this client instance.
             if ((this.onBeginSaveOptimizationFactDelegate == null)) {
-                this.onBeginSaveOptimizationFactDelegate = new System.ServiceModel.ClientBase<PRINETO.ServiceReference11.IServiceOptimizator>.BeginOperationDelegate(this.OnBeginSaveOptimizationFact);
+                this.onBeginSaveOptimizationFactDelegate = new System.ServiceModel.ClientBase<IServiceOptimizator>.BeginOperationDelegate(this.OnBeginSaveOptimizationFact);
             }
             if ((this.onEndSaveOptimizationFactDelegate == null)) {
-                this.onEndSaveOptimizationFactDelegate = new System.ServiceModel.ClientBase<PRINETO.ServiceReference11.IServiceOptimizator>.EndOperationDelegate(this.OnEndSaveOptimizationFact);
+                this.onEndSaveOptimizationFactDelegate = new System.ServiceModel.ClientBase<IServiceOptimizator>.EndOperationDelegate(this.OnEndSaveOptimizationFact);
             }
             if ((this.onSaveOptimizationFactCompletedDelegate == null)) {
                 this.onSaveOptimizationFactCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSaveOptimizationFactCompleted);
@@ -294,7 +294,7 @@ namespace PRINETO.ServiceReference11 {
         /// </summary>
         private void OnGetOptimizationFactCompleted(object state) {
             if ((this.GetOptimizationFactCompleted != null)) {
-                System.ServiceModel.ClientBase<PRINETO.ServiceReference11.IServiceOptimizator>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<PRINETO.ServiceReference11.IServiceOptimizator>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServiceOptimizator>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceOptimizator>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetOptimizationFactCompleted(this, new GetOptimizationFactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -313,10 +313,10 @@ namespace PRINETO.ServiceReference11 {
         public void GetOptimizationFactAsync(int id_construction, string key, int id_employee, object userState) {
             // Delegates are cached after first use.
             if ((this.onBeginGetOptimizationFactDelegate == null)) {
-                this.onBeginGetOptimizationFactDelegate = new System.ServiceModel.ClientBase<PRINETO.ServiceReference11.IServiceOptimizator>.BeginOperationDelegate(this.OnBeginGetOptimizationFact);
+                this.onBeginGetOptimizationFactDelegate = new System.ServiceModel.ClientBase<IServiceOptimizator>.BeginOperationDelegate(this.OnBeginGetOptimizationFact);
             }
             if ((this.onEndGetOptimizationFactDelegate == null)) {
-                this.onEndGetOptimizationFactDelegate = new System.ServiceModel.ClientBase<PRINETO.ServiceReference11.IServiceOptimizator>.EndOperationDelegate(this.OnEndGetOptimizationFact);
+                this.onEndGetOptimizationFactDelegate = new System.ServiceModel.ClientBase<IServiceOptimizator>.EndOperationDelegate(this.OnEndGetOptimizationFact);
             }
             if ((this.onGetOptimizationFactCompletedDelegate == null)) {
                 this.onGetOptimizationFactCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetOptimizationFactCompleted);
@@ -378,7 +378,7 @@ namespace PRINETO.ServiceReference11 {
         /// </summary>
         private void OnGetOYInfoCompleted(object state) {
             if ((this.GetOYInfoCompleted != null)) {
-                System.ServiceModel.ClientBase<PRINETO.ServiceReference11.IServiceOptimizator>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<PRINETO.ServiceReference11.IServiceOptimizator>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServiceOptimizator>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceOptimizator>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetOYInfoCompleted(this, new GetOYInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -397,10 +397,10 @@ namespace PRINETO.ServiceReference11 {
         public void GetOYInfoAsync(int id_construction, string key, int id_employee, object userState) {
             // Delegates are cached after first use.
             if ((this.onBeginGetOYInfoDelegate == null)) {
-                this.onBeginGetOYInfoDelegate = new System.ServiceModel.ClientBase<PRINETO.ServiceReference11.IServiceOptimizator>.BeginOperationDelegate(this.OnBeginGetOYInfo);
+                this.onBeginGetOYInfoDelegate = new System.ServiceModel.ClientBase<IServiceOptimizator>.BeginOperationDelegate(this.OnBeginGetOYInfo);
             }
             if ((this.onEndGetOYInfoDelegate == null)) {
-                this.onEndGetOYInfoDelegate = new System.ServiceModel.ClientBase<PRINETO.ServiceReference11.IServiceOptimizator>.EndOperationDelegate(this.OnEndGetOYInfo);
+                this.onEndGetOYInfoDelegate = new System.ServiceModel.ClientBase<IServiceOptimizator>.EndOperationDelegate(this.OnEndGetOYInfo);
             }
             if ((this.onGetOYInfoCompletedDelegate == null)) {
                 this.onGetOYInfoCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetOYInfoCompleted);
@@ -462,7 +462,7 @@ namespace PRINETO.ServiceReference11 {
         /// </summary>
         private void OnGetSubconstructionL1PositionsCompleted(object state) {
             if ((this.GetSubconstructionL1PositionsCompleted != null)) {
-                System.ServiceModel.ClientBase<PRINETO.ServiceReference11.IServiceOptimizator>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<PRINETO.ServiceReference11.IServiceOptimizator>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServiceOptimizator>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceOptimizator>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetSubconstructionL1PositionsCompleted(this, new GetSubconstructionL1PositionsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -481,10 +481,10 @@ namespace PRINETO.ServiceReference11 {
         public void GetSubconstructionL1PositionsAsync(int id_construction, string key, int id_employee, object userState) {
             // Delegates are cached after first use.
             if ((this.onBeginGetSubconstructionL1PositionsDelegate == null)) {
-                this.onBeginGetSubconstructionL1PositionsDelegate = new System.ServiceModel.ClientBase<PRINETO.ServiceReference11.IServiceOptimizator>.BeginOperationDelegate(this.OnBeginGetSubconstructionL1Positions);
+                this.onBeginGetSubconstructionL1PositionsDelegate = new System.ServiceModel.ClientBase<IServiceOptimizator>.BeginOperationDelegate(this.OnBeginGetSubconstructionL1Positions);
             }
             if ((this.onEndGetSubconstructionL1PositionsDelegate == null)) {
-                this.onEndGetSubconstructionL1PositionsDelegate = new System.ServiceModel.ClientBase<PRINETO.ServiceReference11.IServiceOptimizator>.EndOperationDelegate(this.OnEndGetSubconstructionL1Positions);
+                this.onEndGetSubconstructionL1PositionsDelegate = new System.ServiceModel.ClientBase<IServiceOptimizator>.EndOperationDelegate(this.OnEndGetSubconstructionL1Positions);
             }
             if ((this.onGetSubconstructionL1PositionsCompletedDelegate == null)) {
                 this.onGetSubconstructionL1PositionsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetSubconstructionL1PositionsCompleted);
@@ -551,7 +551,7 @@ namespace PRINETO.ServiceReference11 {
         /// </summary>
         private void OnGetQualityReportCompleted(object state) {
             if ((this.GetQualityReportCompleted != null)) {
-                System.ServiceModel.ClientBase<PRINETO.ServiceReference11.IServiceOptimizator>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<PRINETO.ServiceReference11.IServiceOptimizator>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServiceOptimizator>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceOptimizator>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetQualityReportCompleted(this, new GetQualityReportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -570,10 +570,10 @@ namespace PRINETO.ServiceReference11 {
         public void GetQualityReportAsync(int id_construction, string key, int id_employee, int log_emplyee_module, int log_id_report, object userState) {
             // Delegates are cached after first use.
             if ((this.onBeginGetQualityReportDelegate == null)) {
-                this.onBeginGetQualityReportDelegate = new System.ServiceModel.ClientBase<PRINETO.ServiceReference11.IServiceOptimizator>.BeginOperationDelegate(this.OnBeginGetQualityReport);
+                this.onBeginGetQualityReportDelegate = new System.ServiceModel.ClientBase<IServiceOptimizator>.BeginOperationDelegate(this.OnBeginGetQualityReport);
             }
             if ((this.onEndGetQualityReportDelegate == null)) {
-                this.onEndGetQualityReportDelegate = new System.ServiceModel.ClientBase<PRINETO.ServiceReference11.IServiceOptimizator>.EndOperationDelegate(this.OnEndGetQualityReport);
+                this.onEndGetQualityReportDelegate = new System.ServiceModel.ClientBase<IServiceOptimizator>.EndOperationDelegate(this.OnEndGetQualityReport);
             }
             if ((this.onGetQualityReportCompletedDelegate == null)) {
                 this.onGetQualityReportCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetQualityReportCompleted);
@@ -638,7 +638,7 @@ namespace PRINETO.ServiceReference11 {
         /// </summary>
         private void OnGetQualityReportForTechnadzorCompleted(object state) {
             if ((this.GetQualityReportForTechnadzorCompleted != null)) {
-                System.ServiceModel.ClientBase<PRINETO.ServiceReference11.IServiceOptimizator>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<PRINETO.ServiceReference11.IServiceOptimizator>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServiceOptimizator>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceOptimizator>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetQualityReportForTechnadzorCompleted(this, new GetQualityReportForTechnadzorCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -657,10 +657,10 @@ namespace PRINETO.ServiceReference11 {
         public void GetQualityReportForTechnadzorAsync(int id_construction, string key, object userState) {
             // Delegates are cached after first use.
             if ((this.onBeginGetQualityReportForTechnadzorDelegate == null)) {
-                this.onBeginGetQualityReportForTechnadzorDelegate = new System.ServiceModel.ClientBase<PRINETO.ServiceReference11.IServiceOptimizator>.BeginOperationDelegate(this.OnBeginGetQualityReportForTechnadzor);
+                this.onBeginGetQualityReportForTechnadzorDelegate = new System.ServiceModel.ClientBase<IServiceOptimizator>.BeginOperationDelegate(this.OnBeginGetQualityReportForTechnadzor);
             }
             if ((this.onEndGetQualityReportForTechnadzorDelegate == null)) {
-                this.onEndGetQualityReportForTechnadzorDelegate = new System.ServiceModel.ClientBase<PRINETO.ServiceReference11.IServiceOptimizator>.EndOperationDelegate(this.OnEndGetQualityReportForTechnadzor);
+                this.onEndGetQualityReportForTechnadzorDelegate = new System.ServiceModel.ClientBase<IServiceOptimizator>.EndOperationDelegate(this.OnEndGetQualityReportForTechnadzor);
             }
             if ((this.onGetQualityReportForTechnadzorCompletedDelegate == null)) {
                 this.onGetQualityReportForTechnadzorCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetQualityReportForTechnadzorCompleted);
@@ -725,7 +725,7 @@ namespace PRINETO.ServiceReference11 {
         /// </summary>
         private void OnGetQualityReportForTechnadzorAllCompleted(object state) {
             if ((this.GetQualityReportForTechnadzorAllCompleted != null)) {
-                System.ServiceModel.ClientBase<PRINETO.ServiceReference11.IServiceOptimizator>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<PRINETO.ServiceReference11.IServiceOptimizator>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<IServiceOptimizator>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceOptimizator>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetQualityReportForTechnadzorAllCompleted(this, new GetQualityReportForTechnadzorAllCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -744,10 +744,10 @@ namespace PRINETO.ServiceReference11 {
         public void GetQualityReportForTechnadzorAllAsync(int id_construction, string key, int log_emplyee_module, int log_id_report, int id_employee, object userState) {
             // Delegates are cached after first use.
             if ((this.onBeginGetQualityReportForTechnadzorAllDelegate == null)) {
-                this.onBeginGetQualityReportForTechnadzorAllDelegate = new System.ServiceModel.ClientBase<PRINETO.ServiceReference11.IServiceOptimizator>.BeginOperationDelegate(this.OnBeginGetQualityReportForTechnadzorAll);
+                this.onBeginGetQualityReportForTechnadzorAllDelegate = new System.ServiceModel.ClientBase<IServiceOptimizator>.BeginOperationDelegate(this.OnBeginGetQualityReportForTechnadzorAll);
             }
             if ((this.onEndGetQualityReportForTechnadzorAllDelegate == null)) {
-                this.onEndGetQualityReportForTechnadzorAllDelegate = new System.ServiceModel.ClientBase<PRINETO.ServiceReference11.IServiceOptimizator>.EndOperationDelegate(this.OnEndGetQualityReportForTechnadzorAll);
+                this.onEndGetQualityReportForTechnadzorAllDelegate = new System.ServiceModel.ClientBase<IServiceOptimizator>.EndOperationDelegate(this.OnEndGetQualityReportForTechnadzorAll);
             }
             if ((this.onGetQualityReportForTechnadzorAllCompletedDelegate == null)) {
                 this.onGetQualityReportForTechnadzorAllCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetQualityReportForTechnadzorAllCompleted);

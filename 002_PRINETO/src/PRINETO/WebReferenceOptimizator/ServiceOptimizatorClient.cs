@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace PRINETO.WebReferenceOptimizator {
+namespace IXVALIX {
     using System;
     using System.Diagnostics;
     using System.ServiceModel;
@@ -449,18 +449,6 @@ namespace PRINETO.WebReferenceOptimizator {
         private System.Threading.SendOrPostCallback onFixPoseshaemostRatingCompletedDelegate;
         
         public ServiceOptimizatorClient() {
-        }
-        
-        public ServiceOptimizatorClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public ServiceOptimizatorClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public ServiceOptimizatorClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
         }
         
         public ServiceOptimizatorClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
