@@ -833,6 +833,72 @@ namespace PRINETO
 			// aapt resource value: 0x7F0800DC
 			public const int yakor = 2131230940;
 
+			// aapt resource value: 0x7F080100
+			public const int btnadddev = 2131230976;
+
+			// aapt resource value: 0x7F080180
+			public const int btnnewvandalizm = 2131231104;
+
+			// aapt resource value: 0x7F080181
+			public const int txtnewvandalizm = 2131231105;
+
+			// aapt resource value: 0x7F080182
+			public const int btnvandalizmlist = 2131231106;
+
+			// aapt resource value: 0x7F080183
+			public const int txtvandalizmlist = 2131231107;
+
+			// aapt resource value: 0x7F080184
+			public const int txtunsent = 2131231108;
+
+			// aapt resource value: 0x7F080185
+			public const int btnsendvandalizm = 2131231109;
+
+			// aapt resource value: 0x7F080186
+			public const int txtsendvandalizm = 2131231110;
+
+			// aapt resource value: 0x7F080187
+			public const int txtsent = 2131231111;
+
+			// aapt resource value: 0x7F080188
+			public const int txterrors = 2131231112;
+
+			// aapt resource value: 0x7F080189
+			public const int spinnerttk = 2131231113;
+
+			// aapt resource value: 0x7F08018A
+			public const int txtprocedure = 2131231114;
+
+			// aapt resource value: 0x7F08018B
+			public const int btnadd = 2131231115;
+
+			// aapt resource value: 0x7F08018C
+			public const int lldevs = 2131231116;
+
+			// aapt resource value: 0x7F08018D
+			public const int btnsave = 2131231117;
+
+			// aapt resource value: 0x7F08018E
+			public const int lldevitem = 2131231118;
+
+			// aapt resource value: 0x7F08018F
+			public const int txtdevname = 2131231119;
+
+			// aapt resource value: 0x7F080190
+			public const int txtdevcomment = 2131231120;
+
+			// aapt resource value: 0x7F080191
+			public const int imgdevphoto = 2131231121;
+
+			// aapt resource value: 0x7F080192
+			public const int btndevdel = 2131231122;
+
+			// aapt resource value: 0x7F080193
+			public const int listttk = 2131231123;
+
+			// aapt resource value: 0x7F080194
+			public const int chkttk = 2131231124;
+
 			private Id()
 			{
 			}
@@ -984,6 +1050,45 @@ namespace PRINETO
 
 			// aapt resource value: 0x7F09002F
 			public const int vanvandapdap = 2131296303;
+
+			// aapt resource value: 0x7F090040
+			public const int FloorControlPoint = 2131296320;
+
+			// aapt resource value: 0x7F090041
+			public const int FloorControlPointItem = 2131296321;
+
+			// aapt resource value: 0x7F090042
+			public const int SendKK = 2131296322;
+
+			// aapt resource value: 0x7F090043
+			public const int SendPoints = 2131296323;
+
+			// aapt resource value: 0x7F090044
+			public const int SendoV = 2131296324;
+
+			// aapt resource value: 0x7F090045
+			public const int ShowScheme = 2131296325;
+
+			// aapt resource value: 0x7F090060
+			public const int ReportError1 = 2131296352;
+
+			// aapt resource value: 0x7F090061
+			public const int ReportError2 = 2131296353;
+
+			// aapt resource value: 0x7F090062
+			public const int VandalizmAddDev = 2131296354;
+
+			// aapt resource value: 0x7F090063
+			public const int VandalizmEditDev = 2131296355;
+
+			// aapt resource value: 0x7F090064
+			public const int VandalizmMain = 2131296356;
+
+			// aapt resource value: 0x7F090065
+			public const int reporterror1item = 2131296357;
+
+			// aapt resource value: 0x7F090066
+			public const int vandalizmdevitem = 2131296358;
 
 			private Layout()
 			{
@@ -1267,6 +1372,45 @@ namespace PRINETO
 
 			// aapt resource value: 0x7F0B00C5
 			public const int yft = 2131427525;
+
+			// aapt resource value: 0x7F0B0100
+			public const int dev_add = 2131427584;
+
+			// aapt resource value: 0x7F0B0101
+			public const int no_devs = 2131427585;
+
+			// aapt resource value: 0x7F0B0102
+			public const int sysendkk = 2131427586;
+
+			// aapt resource value: 0x7F0B0103
+			public const int sysendov = 2131427587;
+
+			// aapt resource value: 0x7F0B0104
+			public const int sysendpoints = 2131427588;
+
+			// aapt resource value: 0x7F0B0180
+			public const int reporterror1 = 2131427712;
+
+			// aapt resource value: 0x7F0B0181
+			public const int reporterror1_type1 = 2131427713;
+
+			// aapt resource value: 0x7F0B0182
+			public const int reporterror1_type2 = 2131427714;
+
+			// aapt resource value: 0x7F0B0183
+			public const int reporterror2 = 2131427715;
+
+			// aapt resource value: 0x7F0B0184
+			public const int vandalizm_add = 2131427716;
+
+			// aapt resource value: 0x7F0B0185
+			public const int vandalizm_edit = 2131427717;
+
+			// aapt resource value: 0x7F0B0186
+			public const int vandalizm_list = 2131427718;
+
+			// aapt resource value: 0x7F0B0187
+			public const int vandalizm_new = 2131427719;
 
 			private String()
 			{

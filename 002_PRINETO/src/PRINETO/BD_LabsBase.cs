@@ -525,6 +525,48 @@ namespace PRINETO
 				db.UpdateAll(list);
 			}
 		}
+
+        /// <summary>
+        /// Writes the deviations of a point as FloorControlPoint left them: rows read from the base
+        /// are updated, rows added on the device (Id 0) are inserted.
+        /// </summary>
+        public void SaveDeviations(List<BD_CCPoints> list)
+        {
+            string path = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), baselogin);
+            var db = new SQLiteConnection(path, true);
+            foreach (BD_CCPoints item in list)
+            {
+                if (item.Id == 0)
+                {
+                    db.Insert(item);
+                }
+                else
+                {
+                    db.Update(item);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Done (ticked or skipped) control points not sent yet.
+        /// </summary>
+        public List<BD_ControlPoints> GetControlPointsForSend()
+        {
+            string path = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), baselogin);
+            var db = new SQLiteConnection(path, true);
+            return db.Table<BD_ControlPoints>().Where(c => c.send == 0 && c.time_done > DateTime.MinValue).ToList();
+        }
+
+        /// <summary>
+        /// Deviations to send: the ones recorded on the device (type 1) and the downloaded ones
+        /// (type 2) given a status at the point; the other downloaded ones were not looked at.
+        /// </summary>
+        public List<BD_CCPoints> GetCCPointsForSend()
+        {
+            string path = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), baselogin);
+            var db = new SQLiteConnection(path, true);
+            return db.Table<BD_CCPoints>().Where(c => c.send == 0 && (c.type == 1 || c.status != 0)).ToList();
+        }
 		#endregion
 
 
