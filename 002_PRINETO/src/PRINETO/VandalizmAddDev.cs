@@ -45,7 +45,8 @@ namespace PRINETO
                 id_l2 = Lab.objectclass.id_l2,
                 id_l3 = Lab.objectclass.id_sublayer1,
                 id_l4 = Lab.objectclass.id_sublayer2,
-                id_ttk = cards.Count() > 0 ? cards[0].id_ttk : 0,
+                // The next record starts on the card of the one before.
+                id_ttk = cur != null ? cur.id_ttk : cards.Count() > 0 ? cards[0].id_ttk : 0,
                 etc = "",
                 photo = "",
                 send = 0
