@@ -13,7 +13,8 @@ if [ ! -s "$dir/localhost.crt" ] || [ ! -s "$dir/localhost.key" ]; then
         -addext "keyUsage=critical,digitalSignature,keyEncipherment,keyCertSign" \
         -addext "extendedKeyUsage=serverAuth" 2>/dev/null
 fi
-trusted=/usr/local/share/ca-certificates/prineto-labserver.crt
+# Named by the certificate's fingerprint, so that checkouts with their own certificates are all trusted.
+trusted=/usr/local/share/ca-certificates/prineto-labserver-$(openssl x509 -noout -fingerprint -sha256 -in "$dir/localhost.crt" | tr -dc 'A-F0-9' | cut -c1-16).crt
 if ! cmp -s "$dir/localhost.crt" "$trusted"; then
     cp "$dir/localhost.crt" "$trusted"
     update-ca-certificates >/dev/null
