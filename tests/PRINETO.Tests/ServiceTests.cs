@@ -48,7 +48,7 @@ public class ServiceTests
         Assert.Equal(3, emp.Result.Length);
 
         var sites = await Call<GetLabConstructionsCompletedEventArgs>(h => fact.GetLabConstructionsCompleted += h, () => fact.GetLabConstructionsAsync(FactKey));
-        Assert.Equal(new[] { 11, 12 }, sites.Result.Select(c => c.id_construction));
+        Assert.Equal(new[] { 11, 12, 13 }, sites.Result.Select(c => c.id_construction));
         Assert.All(sites.Result, c => Assert.False(string.IsNullOrEmpty(c.name)));
 
         var labs = await Call<GetLastFactsV2CompletedEventArgs>(h => fact.GetLastFactsV2Completed += h,
