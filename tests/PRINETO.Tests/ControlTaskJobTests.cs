@@ -213,8 +213,8 @@ public class ControlTaskJobTests
     {
         using var s = Site();
         Open(s, "btncontrol2");
-        string point = Row(s.Do("item listsite 0", "wait", "seek seekprocentkkqview 50 2", "screen"), 0);
-        Assert.Contains("txtprocentkkqview \"65%\"", point);
+        string point = Row(s.Do("item listsite 0", "wait", "seek seekprocentkkqview 80 2", "screen"), 0);
+        Assert.Contains("txtprocentkkqview \"86%\"", point);
         s.Do("tap txtcomment 0", "type txtcomentar Трещина у окна", "button Сохранить");
         Assert.Contains("toast: Процент выполнения, заявленный на планерке", s.Do("tap txtproc 0"));
         Assert.Contains("camera: ", s.Do("tap imgphoto 0", "menu Камера", "wait"));
@@ -225,7 +225,7 @@ public class ControlTaskJobTests
         Assert.DoesNotContain("imgphoto bitmap", Row(rows, 1));
         Assert.Contains("listsite", s.Do("tap btnok", "wait", "screen"));
         var p = Lab.labclass.GetConcreteControlPointInfo(110201).Single(c => c.id == 110201);
-        Assert.Equal((65, "Трещина у окна", true), (p.procent, p.comment, File.Exists(p.link_photo)));
+        Assert.Equal((86, "Трещина у окна", true), (p.procent, p.comment, File.Exists(p.link_photo)));
     }
 
     [Fact]
