@@ -20,23 +20,6 @@ namespace PRINETO
 
         public static List<BD_MainObjectInfo.BD_ReportError1> listtosend;
 
-        static BasicHttpBinding CreateBasicHttp()
-        {
-            BasicHttpBinding binding = new BasicHttpBinding
-            {
-                Name = "basicHttpBinding",
-                MaxBufferSize = int.MaxValue,
-                MaxReceivedMessageSize = int.MaxValue
-            };
-            TimeSpan timeout = new TimeSpan(0, 30, 0);
-            binding.SendTimeout = timeout;
-            binding.OpenTimeout = timeout;
-            binding.ReceiveTimeout = timeout;
-            binding.Security.Mode = BasicHttpSecurityMode.Transport;
-
-            return binding;
-        }
-
         /// <summary>
         /// Blocks until the reply has arrived; with nothing queued no call is made.
         /// </summary>
@@ -58,7 +41,7 @@ namespace PRINETO
             }).ToArray();
 
             need_func = 1;
-            _client = new ServiceFactClient(CreateBasicHttp(), Lab.EndPoint);
+            _client = new ServiceFactClient(SendVandalizm.CreateBasicHttp(), Lab.EndPoint);
             _client.SaveError1Completed += _client_SaveError1Completed;
             _client.SaveError1Async(info, Lab.loginclass.current_construction.id_construction, Lab.loginclass.current_employee.id_employee, Lab.fact_key);
 

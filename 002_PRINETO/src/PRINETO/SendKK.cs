@@ -113,23 +113,6 @@ namespace PRINETO
             }, TaskScheduler.FromCurrentSynchronizationContext());
         }
 
-        static BasicHttpBinding CreateBasicHttp()
-        {
-            BasicHttpBinding binding = new BasicHttpBinding
-            {
-                Name = "basicHttpBinding",
-                MaxBufferSize = int.MaxValue,
-                MaxReceivedMessageSize = int.MaxValue
-            };
-            TimeSpan timeout = new TimeSpan(0, 30, 0);
-            binding.SendTimeout = timeout;
-            binding.OpenTimeout = timeout;
-            binding.ReceiveTimeout = timeout;
-            binding.Security.Mode = BasicHttpSecurityMode.Transport;
-
-            return binding;
-        }
-
         /// <summary>
         /// Runs on a worker thread. The map goes without the photo bytes (only the file names);
         /// each photo follows with its point through SaveCCInfoPhoto.
@@ -154,7 +137,7 @@ namespace PRINETO
             if (need_func == 0) return;
 
             bysy = true;
-            _client = new IXVALIX.ServiceOptimizatorClient(CreateBasicHttp(), Lab.EndPointOptimization);
+            _client = new IXVALIX.ServiceOptimizatorClient(SendVandalizm.CreateBasicHttp(), Lab.EndPointOptimization);
             _client.SaveCCInfoCompleted += _client_SaveCCInfoCompleted;
             _client.SaveCCInfoAsync(AllDateTimesAsUnspecified.RemoveTimezonesHere(model), Lab.loginclass.current_employee.id_employee, Lab.loginclass.current_construction.id_construction, Lab.optimization_key);
 
@@ -168,7 +151,7 @@ namespace PRINETO
                 photos[i].lab_photo = photobytes[i];
 
                 bysy = true;
-                _client = new IXVALIX.ServiceOptimizatorClient(CreateBasicHttp(), Lab.EndPointOptimization);
+                _client = new IXVALIX.ServiceOptimizatorClient(SendVandalizm.CreateBasicHttp(), Lab.EndPointOptimization);
                 _client.SaveCCInfoPhotoCompleted += _client_SaveCCInfoPhotoCompleted;
                 _client.SaveCCInfoPhotoAsync(photos[i], Lab.loginclass.current_employee.id_employee, Lab.loginclass.current_construction.id_construction, Lab.optimization_key);
             }

@@ -158,27 +158,6 @@ namespace PRINETO
         }
 
         /// <summary>
-        /// The same binding as the other sends: messages up to int.MaxValue, 30-minute timeouts,
-        /// https.
-        /// </summary>
-        static BasicHttpBinding CreateBasicHttp()
-        {
-            BasicHttpBinding binding = new BasicHttpBinding
-            {
-                Name = "basicHttpBinding",
-                MaxBufferSize = int.MaxValue,
-                MaxReceivedMessageSize = int.MaxValue
-            };
-            TimeSpan timeout = new TimeSpan(0, 30, 0);
-            binding.SendTimeout = timeout;
-            binding.OpenTimeout = timeout;
-            binding.ReceiveTimeout = timeout;
-            binding.Security.Mode = BasicHttpSecurityMode.Transport;
-
-            return binding;
-        }
-
-        /// <summary>
         /// Runs on a worker thread and returns when every callback has arrived. Quantities go as
         /// the task was downloaded: SMR works for smr_types, plain ones otherwise.
         /// </summary>
@@ -244,7 +223,7 @@ namespace PRINETO
         static void NewClient()
         {
             bysy = true;
-            _client = new ServiceFactClient(CreateBasicHttp(), Lab.EndPoint);
+            _client = new ServiceFactClient(SendVandalizm.CreateBasicHttp(), Lab.EndPoint);
         }
 
         static void SendControlPoints(List<BD_LabsBase.BD_ControlPoints> points)

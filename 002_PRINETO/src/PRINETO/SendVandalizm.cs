@@ -179,7 +179,7 @@ namespace PRINETO
         /// Builds the binding for each upload: message and buffer limits are raised to int.MaxValue
         /// so full photo bytes fit in one message, and all timeouts are 30 minutes.
         /// </summary>
-        static BasicHttpBinding CreateBasicHttp()
+        internal static BasicHttpBinding CreateBasicHttp()
         {
             BasicHttpBinding binding = new BasicHttpBinding
             {

@@ -108,23 +108,6 @@ namespace PRINETO
             }, TaskScheduler.FromCurrentSynchronizationContext());
         }
 
-        static BasicHttpBinding CreateBasicHttp()
-        {
-            BasicHttpBinding binding = new BasicHttpBinding
-            {
-                Name = "basicHttpBinding",
-                MaxBufferSize = int.MaxValue,
-                MaxReceivedMessageSize = int.MaxValue
-            };
-            TimeSpan timeout = new TimeSpan(0, 30, 0);
-            binding.SendTimeout = timeout;
-            binding.OpenTimeout = timeout;
-            binding.ReceiveTimeout = timeout;
-            binding.Security.Mode = BasicHttpSecurityMode.Transport;
-
-            return binding;
-        }
-
         /// <summary>
         /// Runs on a worker thread. The points go with the graph and date they were downloaded
         /// for (a type 4 task keeps its graph in count_graph).
@@ -164,7 +147,7 @@ namespace PRINETO
             BD_LoginBase.BD_Labs task = Lab.labclass.current_lab;
             int graph = task.count_graph ?? task.graph_num ?? 0;
 
-            _client = new IXVALIX.ServiceOptimizatorClient(CreateBasicHttp(), Lab.EndPointOptimization);
+            _client = new IXVALIX.ServiceOptimizatorClient(SendVandalizm.CreateBasicHttp(), Lab.EndPointOptimization);
             _client.SaveControlErrorCheckCompleted += _client_SaveControlErrorCheckCompleted;
             _client.SaveControlErrorCheckAsync(Lab.loginclass.current_construction.id_construction, Lab.optimization_key, Lab.loginclass.current_employee.id_employee, AllDateTimesAsUnspecified.RemoveTimezonesHere(points), graph, DateTime.SpecifyKind(task.labdate, DateTimeKind.Unspecified));
 
