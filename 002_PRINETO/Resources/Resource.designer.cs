@@ -899,6 +899,12 @@ namespace PRINETO
 			// aapt resource value: 0x7F080194
 			public const int chkttk = 2131231124;
 
+			// aapt resource value: 0x7F0801E0
+			public const int btnoptimization = 2131231200;
+
+			// aapt resource value: 0x7F0801E1
+			public const int btnhistory = 2131231201;
+
 			private Id()
 			{
 			}

@@ -94,6 +94,10 @@ namespace PRINETO
       
             var btnsort2 = view.FindViewById<LinearLayout>(Resource.Id.btnsort2);
             btnsort2.Click += Btnsort2_Click;
+            nabordata = Lab.objectclass.GetNabors(Lab.labclass.id_l1).Select(c => c.name).ToArray();
+            var spinner = view.FindViewById<Spinner>(Resource.Id.spinner1);
+            spinner.Adapter = new ArrayAdapter(Lab.@global, Android.Resource.Layout.SimpleSpinnerItem, nabordata);
+            spinner.ItemSelected += spinner_ItemSelected;
             return view;
         }
 

@@ -112,6 +112,8 @@ namespace PRINETO
 
                 LinearLayout btnclose = view.FindViewById<LinearLayout>(Resource.Id.btnclose);
                 btnclose.Click += Btnclose_Click;
+                view.FindViewById<TextView>(Resource.Id.btnoptimization).Click += (s, e) => Lab.global.ShowFragment(new OptimizationMain());
+                view.FindViewById<TextView>(Resource.Id.btnhistory).Click += (s, e) => Lab.global.ShowFragment(new LabHistory());
 
 
                 txtmonth.Text = "Загрузка данных...";
