@@ -11,6 +11,7 @@ public sealed class PhoneSession : IDisposable
     {
         if (home != null) this.home = home;
         Environment.SetEnvironmentVariable("PIN_LINK", Link);
+        GlobalOpts.first_load = true; // as a new app process has it: the first MainWindow loads the schedules
         Phone = new Device.Phone(this.home);
         Phone.Do("wait");
     }
