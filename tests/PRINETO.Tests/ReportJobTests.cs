@@ -175,8 +175,11 @@ public class ReportJobTests
     public void NaborFromTakesTheQuantitiesOfAnotherFlat()
     {
         using var s = Quantities();
-        Assert.Matches("itemname \"Устройство стяжки\"\\s+TextView txtprocent \"40%\"", s.Screen());
+        // Each row as downloaded with the task for flat id_l3.
+        void Shows(int id_l3, string screen) => Assert.All(Lab.labclass.GetHereQuantity(1, 11, id_l3),
+            q => Assert.Matches($"itemname \"{q.ttkname}\"\\s+TextView txtprocent \"{q.procent}%\"", screen));
+        Shows(111, s.Screen());
         Assert.Contains("spinnerFrom3", s.Do("item spinner1 1", "wait", "screen"));
-        Assert.Matches("itemname \"Устройство стяжки\"\\s+TextView txtprocent \"100%\"", s.Do("item spinnerFrom3 1", "tap btnnext", "wait", "screen"));
+        Shows(112, s.Do("item spinnerFrom3 1", "tap btnnext", "wait", "screen"));
     }
 }
