@@ -163,12 +163,13 @@ public class ReportJobTests
     public void LabHistoryListsTheTaskAndSendsItAgain()
     {
         using var s = Quantities();
-        s.Do("seek seek 55 0", "tap btnok", "wait", "back", "wait", "back", "wait", "back", "wait", "tap linearLayout1", "wait");
+        // 10 % keeps the flat's rows in their order by percent, which the quantity job (J15) reads after this send.
+        s.Do("seek seek 10 0", "tap btnok", "wait", "back", "wait", "back", "wait", "back", "wait", "tap linearLayout1", "wait");
         Assert.Contains("textlabid \"" + DateTime.Today.ToShortDateString() + "\"", s.Do("tap btnhistory", "wait", "screen"));
 
         int from = Received().Length;
         Assert.Contains("Данные успешно отправлены", s.Do("item LeftdrawerItems 0", "wait", "screen"));
-        Assert.Contains(Received(from), r => r.GetProperty("op").GetString().StartsWith("SaveQuantity") && r.GetProperty("what").GetRawText().Contains("\"procent\": 55,"));
+        Assert.Contains(Received(from), r => r.GetProperty("op").GetString().StartsWith("SaveQuantity") && r.GetProperty("what").GetRawText().Contains("\"procent\": 10,"));
     }
 
     [Fact]
