@@ -202,28 +202,7 @@ namespace PRINETO
             {
                 await Task.Delay(10);
 
-                if (procent > 99)
-                    lnl.SetBackgroundResource(Resource.Drawable.stolbik_p100);
-                else if (procent > 89)
-                    lnl.SetBackgroundResource(Resource.Drawable.stolbik_p90);
-                else if (procent > 79)
-                    lnl.SetBackgroundResource(Resource.Drawable.stolbik_p80);
-                else if (procent > 69)
-                    lnl.SetBackgroundResource(Resource.Drawable.stolbik_p70);
-                else if (procent > 59)
-                    lnl.SetBackgroundResource(Resource.Drawable.stolbik_p60);
-                else if (procent > 49)
-                    lnl.SetBackgroundResource(Resource.Drawable.stolbik_p50);
-                else if (procent > 39)
-                    lnl.SetBackgroundResource(Resource.Drawable.stolbik_p40);
-                else if (procent > 29)
-                    lnl.SetBackgroundResource(Resource.Drawable.stolbik_p30);
-                else if (procent > 19)
-                    lnl.SetBackgroundResource(Resource.Drawable.stolbik_p20);
-                else if (procent > 9)
-                    lnl.SetBackgroundResource(Resource.Drawable.stolbik_p10);
-                else
-                    lnl.SetBackgroundResource(Resource.Drawable.stolbik_p0);
+                lnl.SetBackgroundResource(SendPoints.BarImage(procent));
             }
         }
 

@@ -410,6 +410,17 @@ namespace PRINETO
         }
 
         /// <summary>
+        /// The progress bar image in 10-point steps, as SendVandalizm picks it: 57% shows p50.
+        /// </summary>
+        internal static int BarImage(int procent)
+        {
+            int[] bars = { Resource.Drawable.stolbik_p0, Resource.Drawable.stolbik_p10, Resource.Drawable.stolbik_p20,
+                Resource.Drawable.stolbik_p30, Resource.Drawable.stolbik_p40, Resource.Drawable.stolbik_p50, Resource.Drawable.stolbik_p60,
+                Resource.Drawable.stolbik_p70, Resource.Drawable.stolbik_p80, Resource.Drawable.stolbik_p90, Resource.Drawable.stolbik_p100 };
+            return bars[Math.Clamp(procent / 10, 0, 10)];
+        }
+
+        /// <summary>
         /// Picks the progress bar image in 10-point steps every 10 ms.
         /// </summary>
         async void RunUpdateLoop2()
@@ -418,28 +429,7 @@ namespace PRINETO
             {
                 await Task.Delay(10);
 
-                if (procent > 99)
-                    lnl.SetBackgroundResource(Resource.Drawable.stolbik_p100);
-                else if (procent > 89)
-                    lnl.SetBackgroundResource(Resource.Drawable.stolbik_p90);
-                else if (procent > 79)
-                    lnl.SetBackgroundResource(Resource.Drawable.stolbik_p80);
-                else if (procent > 69)
-                    lnl.SetBackgroundResource(Resource.Drawable.stolbik_p70);
-                else if (procent > 59)
-                    lnl.SetBackgroundResource(Resource.Drawable.stolbik_p60);
-                else if (procent > 49)
-                    lnl.SetBackgroundResource(Resource.Drawable.stolbik_p50);
-                else if (procent > 39)
-                    lnl.SetBackgroundResource(Resource.Drawable.stolbik_p40);
-                else if (procent > 29)
-                    lnl.SetBackgroundResource(Resource.Drawable.stolbik_p30);
-                else if (procent > 19)
-                    lnl.SetBackgroundResource(Resource.Drawable.stolbik_p20);
-                else if (procent > 9)
-                    lnl.SetBackgroundResource(Resource.Drawable.stolbik_p10);
-                else
-                    lnl.SetBackgroundResource(Resource.Drawable.stolbik_p0);
+                lnl.SetBackgroundResource(BarImage(procent));
             }
         }
 
