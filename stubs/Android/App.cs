@@ -288,6 +288,7 @@ namespace Android.Graphics
     public struct Color
     {
         internal int argb;
+        public Color(int argb) { this.argb = argb; }
         public static Color White => new Color { argb = -1 };
         public static Color LightGray => new Color { argb = unchecked((int)0xFFCCCCCC) };
         public static Color Black => new Color { argb = unchecked((int)0xFF000000) };
@@ -348,6 +349,13 @@ namespace Android.Graphics
         internal Bitmap bitmap;
         public Canvas(Bitmap bitmap) { this.bitmap = bitmap; }
         public void SetBitmap(Bitmap bitmap) { this.bitmap = bitmap; }
+        // The bitmap keeps its size only, so the rectangle is not drawn.
+        public void DrawRect(float left, float top, float right, float bottom, Paint paint) { }
+    }
+
+    public class Paint : Java.Lang.Object
+    {
+        public Color Color { get; set; }
     }
 
     public class RectF : Java.Lang.Object

@@ -1,3 +1,6 @@
+// The app keeps its state in statics: one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace PRINETO.Tests;
 
 // The app on the device stand-in, in this process, with a fresh data folder, against the running backend stand-in.

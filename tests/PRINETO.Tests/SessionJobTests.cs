@@ -51,7 +51,10 @@ public class SessionJobTests
         using var s = new PhoneSession();
         s.LogIn();
         Assert.Contains("popup: ЖК «Северный» | ЖК «Южный»", s.Do("item left_drawerr 6"));
-        Assert.Contains("\"Сменить объект (ЖК «Южный»)\"", s.Do("menu ЖК «Южный»", "wait", "screen"));
+        var screen = s.Do("menu ЖК «Южный»", "wait", "screen");
+        Assert.Contains("\"Сменить объект (ЖК «Южный»)\"", screen);
+        // data.json, site 12: a lab and a КК task today, shown without «Обновить».
+        Assert.Equal(new[] { DateTime.Today.Day + " imageok", DateTime.Today.Day + " imageok2" }, Marks(screen));
     }
 
     [Fact]

@@ -435,8 +435,8 @@ namespace PRINETO
         }
 
         /// <summary>
-        /// Maps procent onto bar images in steps of ten. The second &gt; 59 test can never match,
-        /// so values from 50 to 59 show proc40.
+        /// Maps procent onto bar images in steps of ten. The second &gt; 49 test can never match,
+        /// so proc40 is never shown and values from 40 to 49 show proc30.
         /// </summary>
         private async void RunUpdateLoop2() //Прогресс бар       
         {

@@ -193,7 +193,7 @@ namespace PRINETO
             }
         }
         /// <summary>
-        /// Same ten-step bar mapping as in DownloadLab. Values from 50 to 59 also show proc40 here.
+        /// Same ten-step bar mapping as in DownloadLab. Here too proc40 is never shown.
         /// </summary>
         private async void RunUpdateLoop2() //Прогресс бар       
         {

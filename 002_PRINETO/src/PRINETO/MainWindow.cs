@@ -112,16 +112,16 @@ namespace PRINETO
 
                 LinearLayout btnclose = view.FindViewById<LinearLayout>(Resource.Id.btnclose);
                 btnclose.Click += Btnclose_Click;
-                view.FindViewById<TextView>(Resource.Id.btnoptimization).Click += (s, e) => Lab.global.ShowFragment(new OptimizationMain());
-                view.FindViewById<TextView>(Resource.Id.btnhistory).Click += (s, e) => Lab.global.ShowFragment(new LabHistory());
+                view.FindViewById<TextView>(Resource.Id.btnoptimization).Click += Btnoptimization_Click;
+                view.FindViewById<TextView>(Resource.Id.btnhistory).Click += Btnhistory_Click;
 
 
                 txtmonth.Text = "Загрузка данных...";
 
 
-                // Only the first open after start-up, or after the update button sets
-                // GlobalOpts.first_load, fetches from the server. Every other instance takes the
-                // else branch, which treats all four loads as done and draws the calendar at once.
+                // Only an open after start-up, or after the update button, a site switch or a log
+                // out sets GlobalOpts.first_load, fetches from the server. Every other instance takes
+                // the else branch, which treats all four loads as done and draws the calendar at once.
                 if (GlobalOpts.first_load)
                 {
                     try
@@ -614,6 +614,16 @@ namespace PRINETO
             Intent startMain = new Intent(Intent.ActionMain);
             startMain.AddCategory(Intent.CategoryHome);
             StartActivity(startMain);
+        }
+
+        private void Btnoptimization_Click(object sender, EventArgs e)
+        {
+            Lab.global.ShowFragment(new OptimizationMain());
+        }
+
+        private void Btnhistory_Click(object sender, EventArgs e)
+        {
+            Lab.global.ShowFragment(new LabHistory());
         }
 
         private void btnchousecheck_Click(object sender, System.EventArgs e)

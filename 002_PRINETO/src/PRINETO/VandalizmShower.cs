@@ -602,6 +602,7 @@ namespace PRINETO
 							var res = Lab.loginclass.Login(emp.username, emp.password, true, gu);
 							if (res)
 							{
+								GlobalOpts.first_load = true;
 								MainWindow mainw = new MainWindow();
 								Lab.global.ShowFragment(mainw);
 							}
@@ -613,6 +614,7 @@ namespace PRINETO
 					// Logout clears stored data and restarts this activity so that it opens again
 					// on the login screen.
 					Lab.loginclass.DeleteMemory();
+					GlobalOpts.first_load = true;
 					this.StartActivity(typeof(GlobalActivity));
 					this.Finish();
 				}

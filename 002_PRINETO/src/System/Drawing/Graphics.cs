@@ -14,11 +14,11 @@ namespace System.Drawing
         }
 
         /// <summary>
-        /// Fills x, y, width, height with the brush's colour. The canvas here offers no drawing
-        /// call, so the bitmap keeps its pixels.
+        /// Fills x, y, width, height with the brush's colour.
         /// </summary>
         public void FillRectangle(Brush brush, int x, int y, int width, int height)
         {
+            canvas.DrawRect(x, y, x + width, y + height, new Android.Graphics.Paint { Color = new Android.Graphics.Color(brush.Color.ToArgb()) });
         }
     }
 }
