@@ -28,8 +28,7 @@ namespace PRINETO
             catch
             {
                 // Any exception returns the same object with whatever changes were applied before
-                // the throw. A value within one second of DateTime.MaxValue makes AddSeconds(1)
-                // throw and lands here.
+                // the throw.
                 return obj;
             }
         }
@@ -53,6 +52,7 @@ namespace PRINETO
 
         private static void ConvertDatesToUnspecified(this object obj)
         {
+            if (obj == null) return;
             if (IsArray(obj))
             {
                 // Elements are converted in place; the array itself is not replaced.
@@ -87,7 +87,11 @@ namespace PRINETO
                     // SpecifyKind keeps the ticks and only relabels the kind, so no time-zone
                     // shift is applied.
                     var updatedDt = DateTime.SpecifyKind(dt, DateTimeKind.Unspecified);
-                    updatedDt = updatedDt.AddSeconds(1);
+                    // A value too close to the maximum keeps its ticks and is tagged Utc,
+                    // so the second pass does not subtract from it.
+                    updatedDt = updatedDt <= DateTime.MaxValue.AddSeconds(-1)
+                        ? updatedDt.AddSeconds(1)
+                        : DateTime.SpecifyKind(dt, DateTimeKind.Utc);
                     prop.SetValue(obj, updatedDt, null);
 
                 }
@@ -98,7 +102,9 @@ namespace PRINETO
                     if (dt.HasValue)
                     {
                         var updatedDt = DateTime.SpecifyKind(dt.Value, DateTimeKind.Unspecified);
-                        updatedDt = updatedDt.AddSeconds(1);
+                        updatedDt = updatedDt <= DateTime.MaxValue.AddSeconds(-1)
+                            ? updatedDt.AddSeconds(1)
+                            : DateTime.SpecifyKind(dt.Value, DateTimeKind.Utc);
                         prop.SetValue(obj, updatedDt, null);
 
 
@@ -134,6 +140,7 @@ namespace PRINETO
         /// <param name="obj"></param>
         private static void RemoveSecond(this object obj)
         {
+            if (obj == null) return;
             if (IsArray(obj))
             {
                 foreach (var o in (IEnumerable)obj)
@@ -165,7 +172,7 @@ namespace PRINETO
                     var updatedDt = DateTime.SpecifyKind(dt, DateTimeKind.Unspecified);
                     // This undoes the one second added in ConvertDatesToUnspecified, so it must
                     // only run after that pass.
-                    updatedDt = updatedDt.AddSeconds(-1);
+                    if (dt.Kind == DateTimeKind.Unspecified) updatedDt = updatedDt.AddSeconds(-1);
                     prop.SetValue(obj, updatedDt, null);
 
                 }
@@ -175,7 +182,7 @@ namespace PRINETO
                     if (dt.HasValue)
                     {
                         var updatedDt = DateTime.SpecifyKind(dt.Value, DateTimeKind.Unspecified);
-                        updatedDt = updatedDt.AddSeconds(-1);
+                        if (dt.Value.Kind == DateTimeKind.Unspecified) updatedDt = updatedDt.AddSeconds(-1);
                         prop.SetValue(obj, updatedDt, null);
 
 
