@@ -315,7 +315,7 @@ namespace PRINETO
             string app_path = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), path);
 
             // Opened with stored DateTime as ticks, the same way GetWarningRules opens it.
-            SQLiteConnection data_base = new SQLiteConnection(app_path, true);
+            using SQLiteConnection data_base = new SQLiteConnection(app_path, true);
             //берём локации на правилах
             List<BD_ControlPoints> point_l_db = data_base.Table<BD_ControlPoints>().Select(c => c).ToList();
             List<BD_ConcreteControlLocations> point_oc_db = data_base.Table<BD_ConcreteControlLocations>().Select(c => c).ToList();
@@ -362,7 +362,7 @@ namespace PRINETO
             string app_path = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), path);
             // The second argument keeps DateTime values stored as ticks; it must match how the
             // file was opened elsewhere or dates read back wrongly.
-            SQLiteConnection data_base = new SQLiteConnection(app_path, true);
+            using SQLiteConnection data_base = new SQLiteConnection(app_path, true);
             List<WarningRules> result = new List<WarningRules>();
             var list1 = data_base.Table<BD_WarningRulesText>().Select(c => c).ToList();
             // Keeps only rules whose (id_l1, id_l2, id_l3) matches a gathered location, then
