@@ -81,8 +81,8 @@ namespace PRINETO
                     Task.Factory.StartNew(() => StartUpdate()).ContinueWith(t =>
                     {
                         // The continuation runs whether StartUpdate finished or threw, so
-                        // navigation depends only on this flag and not on the task's outcome.
-                        if (internet_error != 1)
+                        // navigation happens only when the task did not throw and this flag is clear.
+                        if (internet_error != 1 && t.Exception == null)
                         {
                             if (type_load == 1)
                             {
@@ -236,6 +236,7 @@ namespace PRINETO
         private void StartUpdateType4()
         {
             wcf.updatetask = 3;
+            wcf.errorcount = 0;
             //загружаем дополнительные ссц
             if (wcf.done_priviazka == false) wcf.DownloadPriviazka(Lab.loginclass.current_construction.id_construction, Lab.loginclass.current_employee.id_employee); else wcf.updatetask -= 1;
             // Each wait only checks that the counter has left its current value. A callback that
@@ -253,10 +254,11 @@ namespace PRINETO
             // Waits until all three replies are in before anything is saved.
             do { } while (wcf.updatetask != 0);
 
+            if (wcf.errorcount > 0) { StartUpdate(); return; }
+
             procent = 60;
 
-            // Unlike the other two results, the OV points are saved without a null or empty check,
-            // and no errorcount check is made for this type.
+            // Unlike the other two results, the OV points are saved without a null or empty check.
             Lab.labclass.SaveErrorCheckOvPointa(wcf.retpointsov);
             if (wcf.retimportantstk != null) if (wcf.retimportantstk.Count() > 0) Lab.labclass.SaveImportantStk(wcf.retimportantstk); //Сохраняем доп выполнения работ
             if (wcf.retpriviazka != null) if (wcf.retpriviazka.Count() > 0) { Lab.labclass.SavePriviazkaAndSer(wcf.retpriviazka); Lab.objectclass.SavePriviazkaAndSer(wcf.retpriviazka); } //Сохраняем priviazku ссц
