@@ -36,6 +36,7 @@ namespace Android.Support.V4.App
         internal int container;
 
         public string Tag { get; internal set; }
+        public bool IsAdded => activity != null && activity.SupportFragmentManager.added.Contains(this);
         public LayoutInflater LayoutInflater => LayoutInflater.From(activity ?? Host.Current?.App);
 
         public virtual void OnCreate(Bundle savedInstanceState) { }

@@ -96,7 +96,7 @@ namespace PRINETO
                         builder.Show();
                     }
                 }
-                else
+                else if (IsAdded)
                 {
                     string labeltext = GetText(Resource.String.ll_warninglabel);
                     var builder = new Android.Support.V7.App.AlertDialog.Builder(Lab.global, Resource.Style.AppCompatAlertDialogStyle1);
@@ -124,6 +124,7 @@ namespace PRINETO
         /// </summary>
         public void StartUpdate()
         {
+        restart:
             Lab.objectclass.DownloadContactInfo();
             
             // Sentinel 7 is outside the 0 to 6 range that RunUpdateLoop turns into a percentage,
@@ -172,7 +173,7 @@ namespace PRINETO
             // retry limit.
             if (wcf.errorcount > 0)
             {
-                StartUpdate();
+                if (loop) goto restart;
             }
             else
             {
@@ -238,8 +239,8 @@ namespace PRINETO
 
         /// <summary>
         /// Every 10 s it checks the connection. On a drop it closes the client so the blocked
-        /// worker can move on, sets internet_error, and goes to MainWindow. The continuation will
-        /// then show the error dialog as well.
+        /// worker can move on, sets internet_error, and goes to MainWindow. The continuation shows
+        /// the error dialog only if this screen is still attached.
         /// </summary>
         private async void RunCheckInternet()
         {
