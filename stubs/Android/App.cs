@@ -81,6 +81,7 @@ namespace Android.App
         public T FindViewById<T>(int id) where T : View => content?.FindViewById<T>(id);
         public void Finish() => host.Finish(this);
         public void StartActivityForResult(Intent intent, int requestCode) => host.Start(this, intent, requestCode);
+        public void RunOnUiThread(Action action) => host.Post(action);
     }
 
     public class Application : ContextWrapper

@@ -104,8 +104,11 @@ namespace PRINETO
             {
                 Random rnd = new Random();
                 int nn = rnd.Next(0, 100);
-                txt.Text = nn.ToString();
-                txt.Visibility = ViewStates.Invisible;
+                RunOnUiThread(() =>
+                {
+                    txt.Text = nn.ToString();
+                    txt.Visibility = ViewStates.Invisible;
+                });
 
                 if (do_action)
                 {
