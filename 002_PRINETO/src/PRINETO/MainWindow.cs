@@ -10,16 +10,17 @@ using Android.Content;
 using System.Linq;
 using System.Collections.Generic;
 using Android.Runtime;
+using System.Threading.Tasks;
 
 namespace PRINETO
 {
     public class MainWindow : Android.Support.V4.App.Fragment
     {
 
-        public bool done_update=false;
-        public bool done_update_kk = false;
-        public bool done_update_kk_dop = false;
-        public bool done_update_ov_dop = false;
+        public volatile bool done_update=false;
+        public volatile bool done_update_kk = false;
+        public volatile bool done_update_kk_dop = false;
+        public volatile bool done_update_ov_dop = false;
 
         public LayoutInflater inflater_;
         public View view_;
@@ -124,11 +125,17 @@ namespace PRINETO
                 // the else branch, which treats all four loads as done and draws the calendar at once.
                 if (GlobalOpts.first_load)
                 {
+                    // This is set before loading starts, so it holds on success and on failure
+                    // alike. It stops the next MainWindow from loading again, and lets the
+                    // instance shown by CheckLoadOk take the else branch.
+                    GlobalOpts.first_load = false;
+                    Task.Run(() =>
+                    {
                     try
                     {
-                        // This branch does not call BindCalendar, so the month label keeps its
-                        // loading text here. The calendar is drawn only when a fresh MainWindow is
-                        // shown, as CheckLoadOk does.
+                        // On success this branch does not call BindCalendar, so the month label
+                        // keeps its loading text here. The calendar is drawn when a fresh
+                        // MainWindow is shown, as CheckLoadOk does.
                         WCF wcf = new WCF();
                         wcf.UpdateLastKK(this, Lab.loginclass);
                         // Each wait loop ends only once its flag turns true. Nothing in this
@@ -153,11 +160,18 @@ namespace PRINETO
                         wcf.UpdateLastLabDopOv(Lab.loginclass);
 
                     }
-                    catch { }
-                    // This is reached on success and on failure alike. It stops the next
-                    // MainWindow from loading again, and lets the instance shown by CheckLoadOk
-                    // take the else branch.
-                    GlobalOpts.first_load = false;
+                    catch
+                    {
+                        Lab.global.RunOnUiThread(() =>
+                        {
+                            done_update = true;
+                            done_update_ov_dop = true;
+                            done_update_kk = true;
+                            done_update_kk_dop = true;
+                            BindCalendar();
+                        });
+                    }
+                    });
                 }
                 else
                 {
