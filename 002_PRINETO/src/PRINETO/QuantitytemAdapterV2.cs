@@ -143,7 +143,7 @@ namespace PRINETO
 
 
 				if(thiitem.open == 0)
-					listsub.Visibility = ViewStates.Invisible;
+					listsub.Visibility = ViewStates.Gone;
 				else
 					listsub.Visibility = ViewStates.Visible;
 				
