@@ -115,6 +115,8 @@ namespace PRINETO
 
             }).ContinueWith(task =>
             {
+                if (task.Exception != null)
+                    error_count++;
                 string tit = Lab.global.GetText(Resource.String.textsendresult);
                 string mess = Lab.global.GetText(Resource.String.textsendok);
                 string messer = Lab.global.GetText(Resource.String.textsenderr);
@@ -293,10 +295,10 @@ namespace PRINETO
             }
 
 
-            _client.SaveVandalizmAsync(AllDateTimesAsUnspecified.RemoveTimezonesHere(vans), Lab.loginclass.current_employee.id_employee, Lab.loginclass.current_construction.id_construction, Lab.fact_key);
-            // The handler is attached after the async call is started; it is a fresh client per
+            // The handler is attached before the async call is started; it is a fresh client per
             // call so each handler fires once.
             _client.SaveVandalizmCompleted += _client_SaveVandalizmCompleted;
+            _client.SaveVandalizmAsync(AllDateTimesAsUnspecified.RemoveTimezonesHere(vans), Lab.loginclass.current_employee.id_employee, Lab.loginclass.current_construction.id_construction, Lab.fact_key);
         }
 
         /// <summary>
