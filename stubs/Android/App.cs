@@ -229,7 +229,7 @@ namespace Android.Util
         public int HeightPixels { get; set; }
         public int WidthPixels { get; set; }
     }
-    public static class Log { public static int Info(string tag, string msg) => 0; }
+    public static class Log { public static int Info(string tag, string msg) => 0; public static int Error(string tag, string msg) => 0; }
 }
 
 namespace Android.Net

@@ -67,6 +67,11 @@ namespace PRINETO
 				// planned against achieved percentages without further queries.
 				quantity_heres = Lab.labclass.GetConcreteControlPointInfo(0);
 			}).ContinueWith(t => {
+				if (t.IsFaulted)
+				{
+					Log.Error("StructureKK", t.Exception.ToString());
+					return;
+				}
 
 				// Buckets: list0 not done, list2 done but some point has procent below
 				// planned_procent, list1 done and every point at or above plan. A done location
