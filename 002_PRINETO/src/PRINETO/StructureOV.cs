@@ -55,7 +55,15 @@ namespace PRINETO
 			// the list on the UI thread through the captured synchronization context.
 			Task.Factory.StartNew(() => {
 				Thread.Sleep(1000);
-				list = Lab.labclass.GetOVLocations();
+				try
+				{
+					list = Lab.labclass.GetOVLocations();
+				}
+				catch (Exception ex)
+				{
+					Log.Error("StructureOV", ex.ToString());
+					list = new List<OVLocations>();
+				}
 
 			}).ContinueWith(t=> {
 				ListView listview = view.FindViewById<ListView>(Resource.Id.listsite);
