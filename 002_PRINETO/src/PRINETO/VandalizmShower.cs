@@ -273,7 +273,7 @@ namespace PRINETO
 
 				mLeftDataSet.Add("Контакты");
 
-				mLeftDataSet.Add(p2);
+				mLeftDataSet.Add(p5);
 				mLeftDataSet.Add("Привязка СТК");
 				mLeftDataSet.Add("Несоответствие проекту");
 				mLeftDataSet.Add(p4);
