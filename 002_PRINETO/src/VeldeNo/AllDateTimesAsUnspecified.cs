@@ -16,9 +16,8 @@ namespace VeldeNo
         /// </summary>
         public static T RemoveTimezonesHere<T>(this T obj)
         {
-            // Any exception, such as a null object, a null list element, or AddSeconds overflowing
-            // near DateTime.MaxValue, returns obj as it stands. Values changed before the failure
-            // stay changed.
+            // Any exception returns obj as it stands. Values changed before the failure stay
+            // changed.
             try
             {
                 ConvertDatesToUnspecified(obj);
@@ -59,6 +58,7 @@ namespace VeldeNo
         /// </summary>
         static void ConvertDatesToUnspecified(this object obj)
         {
+            if (obj == null) return;
             if (IsArray(obj))
             {
                 var arr = obj as IEnumerable;
@@ -88,7 +88,9 @@ namespace VeldeNo
                         // conversion happens.
                         DateTime dt = DateTime.SpecifyKind(inval, DateTimeKind.Unspecified);
 
-                        dt = dt.AddSeconds(1);
+                        // A value too close to the maximum keeps its ticks and is tagged Utc,
+                        // so the second pass does not subtract from it.
+                        dt = dt <= DateTime.MaxValue.AddSeconds(-1) ? dt.AddSeconds(1) : DateTime.SpecifyKind(inval, DateTimeKind.Utc);
 
 
                         property.SetValue(obj, dt, null);
@@ -103,7 +105,7 @@ namespace VeldeNo
 
                             DateTime dt = DateTime.SpecifyKind(inval, DateTimeKind.Unspecified);
 
-                            dt = dt.AddSeconds(1);
+                            dt = dt <= DateTime.MaxValue.AddSeconds(-1) ? dt.AddSeconds(1) : DateTime.SpecifyKind(inval, DateTimeKind.Utc);
                             property.SetValue(obj,dt, null);
                         }
                     }
@@ -134,6 +136,7 @@ namespace VeldeNo
         /// </summary>
         static void RemoveSecond(this object obj)
         {
+            if (obj == null) return;
             if (IsArray(obj))
             {
                 var arr = obj as IEnumerable;
@@ -162,7 +165,7 @@ namespace VeldeNo
                         DateTime dt = DateTime.SpecifyKind(inval, DateTimeKind.Unspecified);
 
                         // This undoes the +1 second from the first pass.
-                        dt = dt.AddSeconds(-1);
+                        if (inval.Kind == DateTimeKind.Unspecified) dt = dt.AddSeconds(-1);
 
 
                         property.SetValue(obj, dt, null);
@@ -176,7 +179,7 @@ namespace VeldeNo
 
                             DateTime dt = DateTime.SpecifyKind(inval, DateTimeKind.Unspecified);
 
-                            dt = dt.AddSeconds(-1);
+                            if (inval.Kind == DateTimeKind.Unspecified) dt = dt.AddSeconds(-1);
                             property.SetValue(obj, dt, null);
                         }
                     }
