@@ -33,6 +33,8 @@ namespace PRINETO
             // Cleared first, so a cancelled pick or capture reads as "no photo" below.
             Lab.photoresult = "";
             CreateDirectoryForPictures();
+            // A recreated activity is still waiting for the result of the action it started.
+            if (savedInstanceState != null) return;
             // 1 takes a photo and 2 picks from the gallery.
             if (Lab.photoaction == 1) TakeAPicture();
             if (Lab.photoaction == 2) ChouseAPicture();

@@ -34,6 +34,8 @@ namespace PRINETO
             // item.
             Lab.photoresult = "";
             CreateDirectoryForPictures();
+            // A recreated activity is still waiting for the result of the action it started.
+            if (savedInstanceState != null) return;
             // 1 takes a photo and 2 picks from the gallery. Other values start nothing.
             if (Lab.photoaction == 1) TakeAPicture();
             if (Lab.photoaction == 2) ChouseAPicture();
