@@ -96,8 +96,8 @@ namespace PRINETO
 		{
 			BasicHttpBinding binding1 = CreateBasicHttp();
 			_client2 = new IXVALIX.ServiceOptimizatorClient(binding1, Lab.EndPointOptimization);
-			_client2.GetOptimizationFactAsync(Lab.loginclass.current_construction.id_construction, Lab.optimization_key, Lab.loginclass.current_employee.id_employee);
 			_client2.GetOptimizationFactCompleted += _client2_GetOptimizationFactCompleted;
+			_client2.GetOptimizationFactAsync(Lab.loginclass.current_construction.id_construction, Lab.optimization_key, Lab.loginclass.current_employee.id_employee);
 		}
 		public void SaveOptimization(BD_MainObjectInfo.BD_Optimization item)
 		{
@@ -127,8 +127,8 @@ namespace PRINETO
 					imgdata = ms.ToArray();
 				}
 			}
-			_client2.SaveOptimizationFactAsync(AllDateTimesAsUnspecified.RemoveTimezonesHere(model), imgdata,Lab.loginclass.current_construction.id_construction,Lab.optimization_key,Lab.loginclass.current_employee.id_employee);
 			_client2.SaveOptimizationFactCompleted += _client2_SaveOptimizationFactCompleted;
+			_client2.SaveOptimizationFactAsync(AllDateTimesAsUnspecified.RemoveTimezonesHere(model), imgdata,Lab.loginclass.current_construction.id_construction,Lab.optimization_key,Lab.loginclass.current_employee.id_employee);
 		}
 
 		private void _client2_SaveOptimizationFactCompleted(object sender, SaveOptimizationFactCompletedEventArgs e)
@@ -203,8 +203,8 @@ namespace PRINETO
 		{
 			BasicHttpBinding binding1 = CreateBasicHttp();
 			_client = new IXVALIX.ServiceFactClient(binding1, Lab.EndPoint);
-			_client.GetEmployeeConstructionV2Async(Lab.fact_key);
 			_client.GetEmployeeConstructionV2Completed += _client_GetEmployeeConstructionV2Completed;
+			_client.GetEmployeeConstructionV2Async(Lab.fact_key);
 		}
 
 		private void _client_GetEmployeeConstructionV2Completed(object sender, GetEmployeeConstructionV2CompletedEventArgs e)
@@ -245,8 +245,8 @@ namespace PRINETO
 		{
 			BasicHttpBinding binding1 = CreateBasicHttp();
 			_client = new IXVALIX.ServiceFactClient(binding1, Lab.EndPoint);
-			_client.GetLabEmployeesAsync(Lab.fact_key);
 			_client.GetLabEmployeesCompleted += _client_GetLabEmployeesCompleted;
+			_client.GetLabEmployeesAsync(Lab.fact_key);
 		}
 
 		private void _client_GetLabEmployeesCompleted(object sender, GetLabEmployeesCompletedEventArgs e)
@@ -293,8 +293,8 @@ namespace PRINETO
 		{
 			BasicHttpBinding binding1 = CreateBasicHttp();
 			_client = new IXVALIX.ServiceFactClient(binding1, Lab.EndPoint);
-			_client.GetLabConstructionsAsync(Lab.fact_key);
 			_client.GetLabConstructionsCompleted += _client_GetLabConstructionsCompleted;
+			_client.GetLabConstructionsAsync(Lab.fact_key);
 		}
 
 		private void _client_GetLabConstructionsCompleted(object sender, GetLabConstructionsCompletedEventArgs e)
@@ -367,8 +367,8 @@ namespace PRINETO
 			loginbase = Loginbase;
 			BasicHttpBinding binding1 = CreateBasicHttp();
 			_client = new IXVALIX.ServiceFactClient(binding1, Lab.EndPoint);
-			_client.GetLastFactsV2Async(Loginbase.current_employee.id_employee, AllDateTimesAsUnspecified.RemoveTimezonesHere(DateTime.Now.AddMonths(1)), Loginbase.current_construction.id_construction, Lab.fact_key);
 			_client.GetLastFactsV2Completed += _client_GetLastFactsV2Completed;
+			_client.GetLastFactsV2Async(Loginbase.current_employee.id_employee, AllDateTimesAsUnspecified.RemoveTimezonesHere(DateTime.Now.AddMonths(1)), Loginbase.current_construction.id_construction, Lab.fact_key);
 		}
 
 		private void _client_GetLastFactsV2Completed(object sender, GetLastFactsV2CompletedEventArgs e)
@@ -412,8 +412,8 @@ namespace PRINETO
 			loginbase = Loginbase;
 			BasicHttpBinding binding1 = CreateBasicHttp();
 			_client2 = new IXVALIX.ServiceOptimizatorClient(binding1, Lab.EndPointOptimization);
-			_client2.GetControlErrorsCheckAsync(Loginbase.current_construction.id_construction, Lab.optimization_key, Loginbase.current_employee.id_employee);
 			_client2.GetControlErrorsCheckCompleted += _client2_GetControlErrorsCheckCompleted;
+			_client2.GetControlErrorsCheckAsync(Loginbase.current_construction.id_construction, Lab.optimization_key, Loginbase.current_employee.id_employee);
 		}
 
 		private void _client2_GetControlErrorsCheckCompleted(object sender, GetControlErrorsCheckCompletedEventArgs e)
@@ -462,8 +462,8 @@ namespace PRINETO
 			loginbase = Loginbase;
 			BasicHttpBinding binding1 = CreateBasicHttp();
 			_client = new IXVALIX.ServiceFactClient(binding1, Lab.EndPoint);
-			_client.GetLastFactsV2DopKKAsync(Loginbase.current_employee.id_employee, AllDateTimesAsUnspecified.RemoveTimezonesHere(DateTime.Now.AddMonths(1)), Loginbase.current_construction.id_construction, Lab.fact_key);
 			_client.GetLastFactsV2DopKKCompleted += _client_GetLastFactsV2DopKKCompleted;
+			_client.GetLastFactsV2DopKKAsync(Loginbase.current_employee.id_employee, AllDateTimesAsUnspecified.RemoveTimezonesHere(DateTime.Now.AddMonths(1)), Loginbase.current_construction.id_construction, Lab.fact_key);
 		}
 
 		private void _client_GetLastFactsV2DopKKCompleted(object sender, GetLastFactsV2DopKKCompletedEventArgs e)
@@ -513,8 +513,8 @@ namespace PRINETO
 			MainWindow = main;
 			BasicHttpBinding binding1 = CreateBasicHttp();
 			_client2 = new IXVALIX.ServiceOptimizatorClient(binding1, Lab.EndPointOptimization);
-			_client2.GetConcreteControlsAsync(Lab.loginclass.current_construction.id_construction, Lab.optimization_key, Lab.loginclass.current_employee.id_employee);
 			_client2.GetConcreteControlsCompleted += _client2_GetConcreteControlsCompleted;
+			_client2.GetConcreteControlsAsync(Lab.loginclass.current_construction.id_construction, Lab.optimization_key, Lab.loginclass.current_employee.id_employee);
 		}
 		
 		private void _client2_GetConcreteControlsCompleted(object sender, GetConcreteControlsCompletedEventArgs e)
@@ -558,15 +558,15 @@ namespace PRINETO
 		{
 			BasicHttpBinding binding1 = CreateBasicHttp();
 			_client2 = new IXVALIX.ServiceOptimizatorClient(binding1, Lab.EndPointOptimization);
-			_client2.GetCCInfoAsync(id_employee, id_construction, Lab.optimization_key, date, smr_enable, graph_num);
 			_client2.GetCCInfoCompleted += _client2_GetCCInfoCompleted;
+			_client2.GetCCInfoAsync(id_employee, id_construction, Lab.optimization_key, date, smr_enable, graph_num);
 		}
 		public void DownloadKK_QuantityV2(int id_employee, int id_construction, DateTime date, bool smr_enable)
 		{
 			BasicHttpBinding binding1 = CreateBasicHttp();
 			_client = new IXVALIX.ServiceFactClient(binding1, Lab.EndPoint);
-			_client.GetLabQuantitySMRAsync(Lab.loginclass.current_construction.id_construction, Lab.loginclass.current_employee.id_employee, Lab.fact_key);
 			_client.GetLabQuantitySMRCompleted += _client_GetLabQuantitySMRCompletedKK;
+			_client.GetLabQuantitySMRAsync(Lab.loginclass.current_construction.id_construction, Lab.loginclass.current_employee.id_employee, Lab.fact_key);
 		}
 
 		private void _client_GetLabQuantitySMRCompletedKK(object sender, GetLabQuantitySMRCompletedEventArgs e)
@@ -686,8 +686,8 @@ namespace PRINETO
 		{
 			BasicHttpBinding binding1 = CreateBasicHttp();
 			_client = new IXVALIX.ServiceFactClient(binding1, Lab.EndPoint);
-			_client.GetObjectL2SubAsync(Lab.loginclass.current_construction.id_construction, Lab.fact_key);
 			_client.GetObjectL2SubCompleted += _client_GetObjectL2SubCompleted;
+			_client.GetObjectL2SubAsync(Lab.loginclass.current_construction.id_construction, Lab.fact_key);
 		}
 
 		private void _client_GetObjectL2SubCompleted(object sender, GetObjectL2SubCompletedEventArgs e)
@@ -737,8 +737,8 @@ namespace PRINETO
 		{
 			BasicHttpBinding binding1 = CreateBasicHttp();
 			_client = new IXVALIX.ServiceFactClient(binding1, Lab.EndPoint);
-			_client.GetEtalonInfoAsync(id_construction, Lab.fact_key);
 			_client.GetEtalonInfoCompleted += _client_GetEtalonInfoCompleted;
+			_client.GetEtalonInfoAsync(id_construction, Lab.fact_key);
 		}
 
 		private void _client_GetEtalonInfoCompleted(object sender, GetEtalonInfoCompletedEventArgs e)
@@ -784,8 +784,8 @@ namespace PRINETO
 		{
 			BasicHttpBinding binding1 = CreateBasicHttp();
 			_client = new IXVALIX.ServiceFactClient(binding1, Lab.EndPoint);
-			_client.GetObjectL5Async(id_construction, Lab.fact_key);
 			_client.GetObjectL5Completed += _client_GetObjectL5Completed;
+			_client.GetObjectL5Async(id_construction, Lab.fact_key);
 		}
 
 		private void _client_GetObjectL5Completed(object sender, GetObjectL5CompletedEventArgs e)
@@ -827,8 +827,8 @@ namespace PRINETO
 		{
 			BasicHttpBinding binding1 = CreateBasicHttp();
 			_client = new IXVALIX.ServiceFactClient(binding1, Lab.EndPoint);
-			_client.GetObjectL6Async(id_construction, Lab.fact_key);
 			_client.GetObjectL6Completed += _client_GetObjectL6Completed;
+			_client.GetObjectL6Async(id_construction, Lab.fact_key);
 		}
 
 		private void _client_GetObjectL6Completed(object sender, GetObjectL6CompletedEventArgs e)
@@ -870,8 +870,8 @@ namespace PRINETO
 		{
 			BasicHttpBinding binding1 = CreateBasicHttp();
 			_client = new IXVALIX.ServiceFactClient(binding1, Lab.EndPoint);
-			_client.GetShaxMatV2Async(id_construction, Lab.fact_key);
 			_client.GetShaxMatV2Completed += _client_GetShaxMatV2Completed;
+			_client.GetShaxMatV2Async(id_construction, Lab.fact_key);
 		}
 
 		private void _client_GetShaxMatV2Completed(object sender, GetShaxMatV2CompletedEventArgs e)
@@ -916,8 +916,8 @@ namespace PRINETO
 		{
 			BasicHttpBinding binding1 = CreateBasicHttp();
 			_client = new IXVALIX.ServiceFactClient(binding1, Lab.EndPoint);
-			_client.GetObjectTechnologyCardAsync(id_construction, Lab.fact_key);
 			_client.GetObjectTechnologyCardCompleted += _client_GetObjectTechnologyCardCompleted;
+			_client.GetObjectTechnologyCardAsync(id_construction, Lab.fact_key);
 		}
 
 		private void _client_GetObjectTechnologyCardCompleted(object sender, GetObjectTechnologyCardCompletedEventArgs e)
@@ -961,8 +961,8 @@ namespace PRINETO
 		{
 			BasicHttpBinding binding1 = CreateBasicHttp();
 			_client = new IXVALIX.ServiceFactClient(binding1, Lab.EndPoint);
-			_client.GetBD_ImportantSTKsAsync(Lab.loginclass.current_construction.id_construction, Lab.fact_key);
 			_client.GetBD_ImportantSTKsCompleted += _client_GetBD_ImportantSTKsCompleted;
+			_client.GetBD_ImportantSTKsAsync(Lab.loginclass.current_construction.id_construction, Lab.fact_key);
 		}
 		private void _client_GetBD_ImportantSTKsCompleted(object sender, GetBD_ImportantSTKsCompletedEventArgs e)
 		{
@@ -1001,8 +1001,8 @@ namespace PRINETO
 		{
 			BasicHttpBinding binding1 = CreateBasicHttp();
 			_client2 = new IXVALIX.ServiceOptimizatorClient(binding1, Lab.EndPointOptimization);
-			_client2.GetPointsErrorCheckAsync(id_construction, Lab.optimization_key, id_employee, AllDateTimesAsUnspecified.RemoveTimezonesHere(to_date), num_graph);
 			_client2.GetPointsErrorCheckCompleted += _client2_GetPointsErrorCheckCompleted;
+			_client2.GetPointsErrorCheckAsync(id_construction, Lab.optimization_key, id_employee, AllDateTimesAsUnspecified.RemoveTimezonesHere(to_date), num_graph);
 		}
 
 		private void _client2_GetPointsErrorCheckCompleted(object sender, GetPointsErrorCheckCompletedEventArgs e)
@@ -1058,8 +1058,8 @@ namespace PRINETO
 		{
 			BasicHttpBinding binding1 = CreateBasicHttp();
 			_client = new IXVALIX.ServiceFactClient(binding1, Lab.EndPoint);
-			_client.GetBd_PrivizkaWithSerAsync(id_construction, id_employee, Lab.fact_key);
 			_client.GetBd_PrivizkaWithSerCompleted += _client_GetBd_PrivizkaWithSerCompleted;
+			_client.GetBd_PrivizkaWithSerAsync(id_construction, id_employee, Lab.fact_key);
 		}
 		private void _client_GetBd_PrivizkaWithSerCompleted(object sender, GetBd_PrivizkaWithSerCompletedEventArgs e)
 		{
@@ -1100,8 +1100,8 @@ namespace PRINETO
 		{
 			BasicHttpBinding binding1 = CreateBasicHttp();
 			_client = new IXVALIX.ServiceFactClient(binding1, Lab.EndPoint);
-			_client.GetLabControlPointsAsync(id_employee, AllDateTimesAsUnspecified.RemoveTimezonesHere(date), Lab.loginclass.current_construction.id_construction, Lab.fact_key);
 			_client.GetLabControlPointsCompleted += _client_GetLabControlPointsCompleted;
+			_client.GetLabControlPointsAsync(id_employee, AllDateTimesAsUnspecified.RemoveTimezonesHere(date), Lab.loginclass.current_construction.id_construction, Lab.fact_key);
 		}
 
 		private void _client_GetLabControlPointsCompleted(object sender, GetLabControlPointsCompletedEventArgs e)
@@ -1153,8 +1153,8 @@ namespace PRINETO
 		{
 			BasicHttpBinding binding1 = CreateBasicHttp();
 			_client = new IXVALIX.ServiceFactClient(binding1, Lab.EndPoint);
-			_client.GetLabControlPointsDopKKAsync(id_employee, AllDateTimesAsUnspecified.RemoveTimezonesHere(date), count_graph, Lab.loginclass.current_construction.id_construction, Lab.fact_key);
 			_client.GetLabControlPointsDopKKCompleted += _client_GetLabControlPointsDopKKCompleted;
+			_client.GetLabControlPointsDopKKAsync(id_employee, AllDateTimesAsUnspecified.RemoveTimezonesHere(date), count_graph, Lab.loginclass.current_construction.id_construction, Lab.fact_key);
 		}
 
 		private void _client_GetLabControlPointsDopKKCompleted(object sender, GetLabControlPointsDopKKCompletedEventArgs e)
@@ -1206,15 +1206,15 @@ namespace PRINETO
 		{
 			BasicHttpBinding binding1 = CreateBasicHttp();
 			_client = new IXVALIX.ServiceFactClient(binding1, Lab.EndPoint);
-			_client.GetLabCCAsync(id_employee,  AllDateTimesAsUnspecified.RemoveTimezonesHere(date), Lab.loginclass.current_construction.id_construction, Lab.fact_key);
 			_client.GetLabCCCompleted += _client_GetLabCCCompleted;
+			_client.GetLabCCAsync(id_employee,  AllDateTimesAsUnspecified.RemoveTimezonesHere(date), Lab.loginclass.current_construction.id_construction, Lab.fact_key);
 		}
 		public void DownloadCCPointsDopKK(int id_employee, DateTime date,int count_graph)
 		{
 			BasicHttpBinding binding1 = CreateBasicHttp();
 			_client = new IXVALIX.ServiceFactClient(binding1, Lab.EndPoint);
-			_client.GetLabCCDopKKAsync(id_employee,  AllDateTimesAsUnspecified.RemoveTimezonesHere(date), count_graph, Lab.loginclass.current_construction.id_construction, Lab.fact_key);
 			_client.GetLabCCDopKKCompleted += _client_GetLabCCDopKKCompleted;
+			_client.GetLabCCDopKKAsync(id_employee,  AllDateTimesAsUnspecified.RemoveTimezonesHere(date), count_graph, Lab.loginclass.current_construction.id_construction, Lab.fact_key);
 		}
 
 		private void _client_GetLabCCDopKKCompleted(object sender, GetLabCCDopKKCompletedEventArgs e)
@@ -1309,8 +1309,8 @@ namespace PRINETO
 		{
 			BasicHttpBinding binding1 = CreateBasicHttp();
 			_client = new IXVALIX.ServiceFactClient(binding1, Lab.EndPoint);
-			_client.GetLabQuantitySMRAsync(Lab.loginclass.current_construction.id_construction, Lab.loginclass.current_employee.id_employee, Lab.fact_key);
 			_client.GetLabQuantitySMRCompleted += _client_GetLabQuantitySMRCompleted;
+			_client.GetLabQuantitySMRAsync(Lab.loginclass.current_construction.id_construction, Lab.loginclass.current_employee.id_employee, Lab.fact_key);
 		}
 
 		private void _client_GetLabQuantitySMRCompleted(object sender, GetLabQuantitySMRCompletedEventArgs e)
@@ -1376,8 +1376,8 @@ namespace PRINETO
 		{
 			BasicHttpBinding binding1 = CreateBasicHttp();
 			_client = new IXVALIX.ServiceFactClient(binding1, Lab.EndPoint);
-			_client.GetLabQuantityAsync(Lab.loginclass.current_construction.id_construction, Lab.loginclass.current_employee.id_employee, Lab.fact_key);
 			_client.GetLabQuantityCompleted += _client_GetLabQuantityCompleted;
+			_client.GetLabQuantityAsync(Lab.loginclass.current_construction.id_construction, Lab.loginclass.current_employee.id_employee, Lab.fact_key);
 		}
 
 		private void _client_GetLabQuantityCompleted(object sender, GetLabQuantityCompletedEventArgs e)
