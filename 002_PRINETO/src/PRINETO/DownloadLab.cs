@@ -189,6 +189,7 @@ namespace PRINETO
         /// </summary>
         public void StartUpdate()
         {
+        restart:
             // Sentinel value. The busy-wait below spins until the WCF callback changes updatetask
             // away from 10. If no callback ever arrives, this thread spins forever.
             wcf.updatetask = 10;
@@ -225,7 +226,7 @@ namespace PRINETO
             {
                 StartUpdateType4();
             }
-
+            if (wcf.errorcount > 0 && loop) goto restart;
         }
 
         /// <summary>
@@ -254,7 +255,7 @@ namespace PRINETO
             // Waits until all three replies are in before anything is saved.
             do { } while (wcf.updatetask != 0);
 
-            if (wcf.errorcount > 0) { StartUpdate(); return; }
+            if (wcf.errorcount > 0) return;
 
             procent = 60;
 
@@ -306,12 +307,11 @@ namespace PRINETO
             else wcf.updatetask -= 1;
             do { } while (wcf.updatetask != 0);
 
-            // If any call failed, the whole sequence restarts from StartUpdate, including the
-            // construction refresh. This recursion has no limit, so persistent failures keep
-            // retrying until RunCheckInternet closes the client.
+            // If any call failed, StartUpdate runs the whole sequence again, including the
+            // construction refresh, until it succeeds or RunCheckInternet ends the loop.
             if (wcf.errorcount > 0)
             {
-                StartUpdate();
+                return;
             }
             else
             {
@@ -374,7 +374,7 @@ namespace PRINETO
 
             if (wcf.errorcount > 0)
             {
-                StartUpdate();
+                return;
             }
             else
             {
@@ -416,10 +416,10 @@ namespace PRINETO
             else wcf.updatetask -= 1;
             do { } while (wcf.updatetask != 0);
 
-            // Same unbounded restart as in type 1 when any call fails.
+            // Same restart as in type 1 when any call fails.
             if (wcf.errorcount > 0)
             {
-                StartUpdate();
+                return;
             }
             else
             {
