@@ -101,6 +101,11 @@ namespace PRINETO
 
             }).ContinueWith(task =>
             {
+                if (task.IsFaulted)
+                {
+                    Android.Util.Log.Error("Structure", task.Exception.ToString());
+                    return;
+                }
                 ListView listView1 = view.FindViewById<ListView>(Resource.Id.listView1);
 
 
