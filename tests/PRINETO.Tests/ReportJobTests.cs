@@ -73,7 +73,7 @@ public class ReportJobTests
     }
 
     [Fact]
-    public void J26_SendMarksRecordsSent_OfflineOrRefusedLeavesThemUnsent()
+    public void J26_SendMarksRecordsSent_OfflineRefusedOrPhotoLostLeavesThemUnsent()
     {
         using var s = Open(2);
         string comment = "J26-" + Guid.NewGuid().ToString("N");
@@ -98,6 +98,13 @@ public class ReportJobTests
         Assert.Equal(comment, item.GetProperty("etc").GetString());
         Assert.Equal(1111, item.GetProperty("id_l4").GetInt32());
         Assert.NotEmpty(item.GetProperty("photo").GetBytesFromBase64());
+
+        // A record whose photo file is gone is not reported as sent.
+        s.Do(new[] { "button ok", "tap btnnewvandalizm", "wait", "tap btnNext", "wait" }.Concat(Record(comment)).Append("tap btnsave").Append("wait").ToArray());
+        foreach (var file in Directory.GetFiles(Path.Combine(Environment.GetEnvironmentVariable("HOME"), "Pictures"), "*", SearchOption.AllDirectories)) File.Delete(file);
+        string lost = s.Do("tap btnsendvandalizm", "wait", "screen");
+        Assert.Contains("message: Ошибка при отправке данных", lost);
+        Assert.Contains("Не отправлено: 1", lost);
     }
 
     [Fact]

@@ -43,6 +43,18 @@ public sealed class ReportRuleTests : IDisposable
         Assert.Empty(obj.GetVandalizmSendList());
     }
 
+    // The sends pass their models through RemoveTimezonesHere: each date keeps its clock time and
+    // only loses its Kind, also past a null in the list and at the calendar's last second.
+    [Fact]
+    public void SentDatesKeepTheirClockTime_PastANullAndAtTheLastSecond()
+    {
+        var at = new DateTime(2026, 12, 13, 10, 0, 0, DateTimeKind.Utc);
+        var list = new List<GEN_MODELS.FactModelConcreteControls> { new() { control_date = at }, null, new() { control_date = DateTime.MaxValue } };
+        list.RemoveTimezonesHere();
+        Assert.Equal(new[] { (at.Ticks, DateTimeKind.Unspecified), (DateTime.MaxValue.Ticks, DateTimeKind.Unspecified) },
+            list.Where(m => m != null).Select(m => (m.control_date.Ticks, m.control_date.Kind)));
+    }
+
     [Fact]
     public void ErrorReportsQueueUntilMarkedSent_SavingAgainReplacesAndRequeues()
     {
