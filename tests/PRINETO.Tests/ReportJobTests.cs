@@ -35,6 +35,7 @@ public class ReportJobTests
     public void J24_VandalismAtARoomPickedOnThePlanIsSavedUnsent()
     {
         using var s = Open(2);
+        Assert.Matches("#2 TextView \"Вандализм\"\\s+#3 TextView \"Привязка СТК\"", s.Screen());
         // Этаж 2 has only Кв. 3, so the third spinner follows the second.
         Assert.Contains("#0 TextView \"Кв. 3\"", s.Do("tap btnnewvandalizm", "wait", "item spinner2 1", "wait", "screen"));
         Assert.Contains("etajka \"Корпус 1>Этаж 2>Кв. 3>Комната\"", s.Do("tap ii3", "wait", "tap imagesheme", "wait", "screen"));
