@@ -35,6 +35,7 @@ public class ReportJobTests
     public void J24_VandalismAtARoomPickedOnThePlanIsSavedUnsent()
     {
         using var s = Open(2);
+        Assert.Matches("#2 TextView \"Вандализм\"\\s+#3 TextView \"Привязка СТК\"", s.Screen());
         // Этаж 2 has only Кв. 3, so the third spinner follows the second.
         Assert.Contains("#0 TextView \"Кв. 3\"", s.Do("tap btnnewvandalizm", "wait", "item spinner2 1", "wait", "screen"));
         Assert.Contains("etajka \"Корпус 1>Этаж 2>Кв. 3>Комната\"", s.Do("tap ii3", "wait", "tap imagesheme", "wait", "screen"));
@@ -73,7 +74,7 @@ public class ReportJobTests
     }
 
     [Fact]
-    public void J26_SendMarksRecordsSent_OfflineOrRefusedLeavesThemUnsent()
+    public void J26_SendMarksRecordsSent_OfflineRefusedOrPhotoLostLeavesThemUnsent()
     {
         using var s = Open(2);
         string comment = "J26-" + Guid.NewGuid().ToString("N");
@@ -98,6 +99,13 @@ public class ReportJobTests
         Assert.Equal(comment, item.GetProperty("etc").GetString());
         Assert.Equal(1111, item.GetProperty("id_l4").GetInt32());
         Assert.NotEmpty(item.GetProperty("photo").GetBytesFromBase64());
+
+        // A record whose photo file is gone is not reported as sent.
+        s.Do(new[] { "button ok", "tap btnnewvandalizm", "wait", "tap btnNext", "wait" }.Concat(Record(comment)).Append("tap btnsave").Append("wait").ToArray());
+        foreach (var file in Directory.GetFiles(Path.Combine(Environment.GetEnvironmentVariable("HOME"), "Pictures"), "*", SearchOption.AllDirectories)) File.Delete(file);
+        string lost = s.Do("tap btnsendvandalizm", "wait", "screen");
+        Assert.Contains("message: Ошибка при отправке данных", lost);
+        Assert.Contains("Не отправлено: 1", lost);
     }
 
     [Fact]

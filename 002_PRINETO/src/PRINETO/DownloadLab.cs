@@ -81,8 +81,8 @@ namespace PRINETO
                     Task.Factory.StartNew(() => StartUpdate()).ContinueWith(t =>
                     {
                         // The continuation runs whether StartUpdate finished or threw, so
-                        // navigation depends only on this flag and not on the task's outcome.
-                        if (internet_error != 1)
+                        // navigation happens only when the task did not throw and this flag is clear.
+                        if (internet_error != 1 && t.Exception == null)
                         {
                             if (type_load == 1)
                             {
@@ -189,6 +189,7 @@ namespace PRINETO
         /// </summary>
         public void StartUpdate()
         {
+        restart:
             // Sentinel value. The busy-wait below spins until the WCF callback changes updatetask
             // away from 10. If no callback ever arrives, this thread spins forever.
             wcf.updatetask = 10;
@@ -225,7 +226,7 @@ namespace PRINETO
             {
                 StartUpdateType4();
             }
-
+            if (wcf.errorcount > 0 && loop) goto restart;
         }
 
         /// <summary>
@@ -236,6 +237,7 @@ namespace PRINETO
         private void StartUpdateType4()
         {
             wcf.updatetask = 3;
+            wcf.errorcount = 0;
             //загружаем дополнительные ссц
             if (wcf.done_priviazka == false) wcf.DownloadPriviazka(Lab.loginclass.current_construction.id_construction, Lab.loginclass.current_employee.id_employee); else wcf.updatetask -= 1;
             // Each wait only checks that the counter has left its current value. A callback that
@@ -253,10 +255,11 @@ namespace PRINETO
             // Waits until all three replies are in before anything is saved.
             do { } while (wcf.updatetask != 0);
 
+            if (wcf.errorcount > 0) return;
+
             procent = 60;
 
-            // Unlike the other two results, the OV points are saved without a null or empty check,
-            // and no errorcount check is made for this type.
+            // Unlike the other two results, the OV points are saved without a null or empty check.
             Lab.labclass.SaveErrorCheckOvPointa(wcf.retpointsov);
             if (wcf.retimportantstk != null) if (wcf.retimportantstk.Count() > 0) Lab.labclass.SaveImportantStk(wcf.retimportantstk); //Сохраняем доп выполнения работ
             if (wcf.retpriviazka != null) if (wcf.retpriviazka.Count() > 0) { Lab.labclass.SavePriviazkaAndSer(wcf.retpriviazka); Lab.objectclass.SavePriviazkaAndSer(wcf.retpriviazka); } //Сохраняем priviazku ссц
@@ -304,12 +307,11 @@ namespace PRINETO
             else wcf.updatetask -= 1;
             do { } while (wcf.updatetask != 0);
 
-            // If any call failed, the whole sequence restarts from StartUpdate, including the
-            // construction refresh. This recursion has no limit, so persistent failures keep
-            // retrying until RunCheckInternet closes the client.
+            // If any call failed, StartUpdate runs the whole sequence again, including the
+            // construction refresh, until it succeeds or RunCheckInternet ends the loop.
             if (wcf.errorcount > 0)
             {
-                StartUpdate();
+                return;
             }
             else
             {
@@ -372,7 +374,7 @@ namespace PRINETO
 
             if (wcf.errorcount > 0)
             {
-                StartUpdate();
+                return;
             }
             else
             {
@@ -414,10 +416,10 @@ namespace PRINETO
             else wcf.updatetask -= 1;
             do { } while (wcf.updatetask != 0);
 
-            // Same unbounded restart as in type 1 when any call fails.
+            // Same restart as in type 1 when any call fails.
             if (wcf.errorcount > 0)
             {
-                StartUpdate();
+                return;
             }
             else
             {
