@@ -86,7 +86,7 @@ namespace Android.Runtime
                     names[(int)f.GetRawConstantValue()] = f.Name;
                     ids[kind.Name.ToLowerInvariant() + "/" + f.Name] = (int)f.GetRawConstantValue();
                 }
-            Dir = Folder(Path.GetDirectoryName(app.Location), "Resources") ?? Folder(AppContext.BaseDirectory, "002_PRINETO/Resources");
+            Dir = Folder(Path.GetDirectoryName(app.Location), "Resources") ?? Folder(AppContext.BaseDirectory, "PRINETO/Resources");
             foreach (var file in Dir == null ? new string[0] : Directory.GetFiles(Path.Combine(Dir, "values"), "*.xml"))
                 foreach (var s in XElement.Load(file).Elements("string"))
                     strings[(string)s.Attribute("name")] = s.Value.Replace("\\n", "\n").Replace("\\'", "'").Replace("\\\"", "\"");

@@ -1,5 +1,5 @@
 // Stands in for the backend's WCF contracts: sync copies of the app's IServiceFact / IServiceOptimizator
-// (IXVALIX/IServiceFact.cs, MR/Droid_V2/Service/IServiceOptimizator.cs) for the operations this server serves, Action strings kept.
+// (IXVALIX/IServiceFact.cs, IXVALIX/IServiceOptimizator.cs) for the operations this server serves, Action strings kept.
 using System;
 using System.ServiceModel;
 using GEN_MODELS;
