@@ -2,7 +2,7 @@ using System.Text.Json;
 
 namespace PRINETO.Tests;
 
-// Jobs J9-J23: the control tasks on the device, from MainWindow's section buttons, against the backend stand-in.
+// The control tasks on the device, from MainWindow's section buttons, against the backend stand-in.
 // Sends go to ЖК «Южный», the other jobs work on ЖК «Северный», so what a send stores does not move them.
 public class ControlTaskJobTests
 {
@@ -38,7 +38,7 @@ public class ControlTaskJobTests
     static string Ops(int from) => string.Join(" ", Received(from).Select(e => e.GetProperty("op").GetString()));
 
     [Fact]
-    public void J9_ATaskDownloadsIntoStructureOnlyOnline()
+    public void ATaskDownloadsIntoStructureOnlyOnline()
     {
         using var s = Site();
         string offline = s.Do("offline", "tap btnchousecheck", "wait", "item listView1 0", "wait", "screen");
@@ -54,7 +54,7 @@ public class ControlTaskJobTests
     }
 
     [Fact]
-    public void J10_ALongPressDeletesTheTaskAfterTheConfirm()
+    public void ALongPressDeletesTheTaskAfterTheConfirm()
     {
         using var s = Site();
         Assert.Contains("message: Удалить запись?", s.Do("tap btnchousecheck", "wait", "longitem listView1 0"));
@@ -65,7 +65,7 @@ public class ControlTaskJobTests
     }
 
     [Fact]
-    public void J11_TheWarningMarkOpensTheRules()
+    public void TheWarningMarkOpensTheRules()
     {
         using var s = Site();
         LabTask(s);
@@ -76,7 +76,7 @@ public class ControlTaskJobTests
     }
 
     [Fact]
-    public void J12_StructureFloorsFloorControl()
+    public void StructureFloorsFloorControl()
     {
         using var s = Site();
         LabTask(s);
@@ -93,7 +93,7 @@ public class ControlTaskJobTests
     }
 
     [Fact]
-    public void J13_TickSkipUndoAndSkipTheFloor()
+    public void TickSkipUndoAndSkipTheFloor()
     {
         using var s = Site();
         LabTask(s);
@@ -115,7 +115,7 @@ public class ControlTaskJobTests
     }
 
     [Fact]
-    public void J14_APointsDeviationGetsAPhotoAfterTheNotice()
+    public void APointsDeviationGetsAPhotoAfterTheNotice()
     {
         using var s = Site();
         LabTask(s);
@@ -130,7 +130,7 @@ public class ControlTaskJobTests
     }
 
     [Fact]
-    public void J15_QuantitiesPlainAndSmrSaveAfterTheImportantStkConfirm()
+    public void QuantitiesPlainAndSmrSaveAfterTheImportantStkConfirm()
     {
         using (var s = Site())
         {
@@ -156,7 +156,7 @@ public class ControlTaskJobTests
     }
 
     [Fact]
-    public void J16_ThePlanFromEachScreen()
+    public void ThePlanFromEachScreen()
     {
         using var s = Site();
         string Plan(params string[] c) => s.Do(c.Concat(new[] { "wait", "screen", "back" }).ToArray());
@@ -175,7 +175,7 @@ public class ControlTaskJobTests
     }
 
     [Fact]
-    public void J17_SendPointsDeviationsAndQuantities()
+    public void SendPointsDeviationsAndQuantities()
     {
         using (var s = Site(South))
         {
@@ -197,7 +197,7 @@ public class ControlTaskJobTests
     }
 
     [Fact]
-    public void J18_KkLocationsNotDoneFirstThenBelowPlan()
+    public void KkLocationsNotDoneFirstThenBelowPlan()
     {
         using var s = Site();
         string list = Open(s, "btncontrol2");
@@ -209,7 +209,7 @@ public class ControlTaskJobTests
     }
 
     [Fact]
-    public void J19_KkPointsSlidersCommentAndPhotos()
+    public void KkPointsSlidersCommentAndPhotos()
     {
         using var s = Site();
         Open(s, "btncontrol2");
@@ -229,7 +229,7 @@ public class ControlTaskJobTests
     }
 
     [Fact]
-    public void J20_SendKk()
+    public void SendKk()
     {
         using (var s = Site(South))
         {
@@ -250,7 +250,7 @@ public class ControlTaskJobTests
     }
 
     [Fact]
-    public void J21_OvDownloadListsTheLocations()
+    public void OvDownloadListsTheLocations()
     {
         using var s = Site();
         string list = Open(s, "btncontrol4");
@@ -260,7 +260,7 @@ public class ControlTaskJobTests
     }
 
     [Fact]
-    public void J22_OvPercentSavesAfterTheConfirm()
+    public void OvPercentSavesAfterTheConfirm()
     {
         using var s = Site();
         Open(s, "btncontrol4");
@@ -273,7 +273,7 @@ public class ControlTaskJobTests
     }
 
     [Fact]
-    public void J23_SendOv()
+    public void SendOv()
     {
         using (var s = Site(South))
         {

@@ -24,7 +24,7 @@ public sealed class PhoneSession : IDisposable
 
     public string Screen() => Phone.Do("screen");
 
-    // J1 + J3: the stand-in's server by PIN, then a login and a site from the popup menu.
+    // The stand-in's server by PIN, then a login and a site from the popup menu.
     public string LogIn(string login = "ivanov", string password = "lab123", string site = "ЖК «Северный»") =>
         Do("type pinView 1234", "tap textView1", "wait", "type layoutedit " + login, "type layoutedit2 " + password,
            "tap btnlogin", "wait", "menu " + site, "wait");

@@ -3,11 +3,11 @@ using System.Text.Json;
 
 namespace PRINETO.Tests;
 
-// Jobs J24-J28 (the drawer's reports) and the screens MainWindow and FloorControlQuantity open
+// The drawer's reports and the screens MainWindow and FloorControlQuantity open
 // (OptimizationMain, LabHistory, NaborFrom), on the device against the backend stand-in.
 public class ReportJobTests
 {
-    // Logs in; the drawer entry shows the notice until the weekly object update (J7), then opens.
+    // Logs in; the drawer entry shows the notice until the weekly object update, then opens.
     static PhoneSession Open(int entry)
     {
         var s = new PhoneSession();
@@ -32,7 +32,7 @@ public class ReportJobTests
     static JsonElement[] Saved(int from, string op) => Received(from).Where(r => r.GetProperty("op").GetString() == op).Select(r => r.GetProperty("what")).ToArray();
 
     [Fact]
-    public void J24_VandalismAtARoomPickedOnThePlanIsSavedUnsent()
+    public void VandalismAtARoomPickedOnThePlanIsSavedUnsent()
     {
         using var s = Open(2);
         Assert.Matches("#2 TextView \"Вандализм\"\\s+#3 TextView \"Привязка СТК\"", s.Screen());
@@ -52,7 +52,7 @@ public class ReportJobTests
     }
 
     [Fact]
-    public void J25_UnsentRecordsGroupedByRoom_EditRemoveAndDeleteAGroup()
+    public void UnsentRecordsGroupedByRoom_EditRemoveAndDeleteAGroup()
     {
         using var s = Open(2);
         s.Do(new[] { "tap btnnewvandalizm", "wait", "tap btnNext", "wait" }.Concat(Record("A")).Append("tap btnadd").Concat(Record("B")).Append("tap btnsave").Append("wait").ToArray());
@@ -74,10 +74,10 @@ public class ReportJobTests
     }
 
     [Fact]
-    public void J26_SendMarksRecordsSent_OfflineRefusedOrPhotoLostLeavesThemUnsent()
+    public void SendMarksRecordsSent_OfflineRefusedOrPhotoLostLeavesThemUnsent()
     {
         using var s = Open(2);
-        string comment = "J26-" + Guid.NewGuid().ToString("N");
+        string comment = "vandalism-" + Guid.NewGuid().ToString("N");
         s.Do(new[] { "tap btnnewvandalizm", "wait", "tap btnNext", "wait" }.Concat(Record(comment)).Append("tap btnsave").Append("wait").ToArray());
 
         Assert.Contains("Ошибка при отправке данных. Нет подключения к интернету", s.Do("offline", "tap btnsendvandalizm", "wait", "screen"));
@@ -109,7 +109,7 @@ public class ReportJobTests
     }
 
     [Fact]
-    public void J27_BindingErrorIsQueuedAndGoesWithTheNextSend()
+    public void BindingErrorIsQueuedAndGoesWithTheNextSend()
     {
         using var s = Open(3);
         string saved = s.Do("item spinner3 1", "tap txttype2", "item listttk 1", "tap btnsave", "wait", "item left_drawerr 2", "wait", "screen");
@@ -122,10 +122,10 @@ public class ReportJobTests
     }
 
     [Fact]
-    public void J28_ProjectMismatchWithPhotoIsQueuedAndSent()
+    public void ProjectMismatchWithPhotoIsQueuedAndSent()
     {
         using var s = Open(4);
-        string text = "J28-" + Guid.NewGuid().ToString("N");
+        string text = "mismatch-" + Guid.NewGuid().ToString("N");
         Assert.Contains("imgphoto bitmap", s.Do(Photo.Append("screen").ToArray()));
         Assert.Contains("Сообщения об ошибках к отправке: 1", s.Do("type txtcomment " + text, "tap btnsave", "wait", "item left_drawerr 2", "wait", "screen"));
 
@@ -158,7 +158,7 @@ public class ReportJobTests
         Assert.All(saved, w => Assert.True(w.GetProperty("photo_bytes").GetInt32() > 0));
     }
 
-    // After the object update (J7), today's lab task downloaded and its flat Кв. 1 open at the quantities.
+    // After the object update, today's lab task downloaded and its flat Кв. 1 open at the quantities.
     static PhoneSession Quantities()
     {
         var s = new PhoneSession();
@@ -171,7 +171,7 @@ public class ReportJobTests
     public void LabHistoryListsTheTaskAndSendsItAgain()
     {
         using var s = Quantities();
-        // 10 % keeps the flat's rows in their order by percent, which the quantity job (J15) reads after this send.
+        // 10 % keeps the flat's rows in their order by percent, which the quantity job reads after this send.
         s.Do("seek seek 10 0", "tap btnok", "wait", "back", "wait", "back", "wait", "back", "wait", "tap linearLayout1", "wait");
         Assert.Contains("textlabid \"" + DateTime.Today.ToShortDateString() + "\"", s.Do("tap btnhistory", "wait", "screen"));
 

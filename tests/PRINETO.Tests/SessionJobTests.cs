@@ -1,10 +1,10 @@
 namespace PRINETO.Tests;
 
-// Jobs J1-J8 on the device, through MainActivity, GlobalActivity and the fragments.
+// The session jobs on the device, through MainActivity, GlobalActivity and the fragments.
 public class SessionJobTests
 {
     [Fact]
-    public void J1_PinFindsTheServerAndAShortPinIsRefused()
+    public void PinFindsTheServerAndAShortPinIsRefused()
     {
         using var s = new PhoneSession();
         Assert.Contains("код не найден", s.Do("type pinView 12", "tap textView1", "wait", "screen"));
@@ -19,7 +19,7 @@ public class SessionJobTests
     }
 
     [Fact]
-    public void J2_StartUpSyncFillsEmployeesSitesAndLinks()
+    public void StartUpSyncFillsEmployeesSitesAndLinks()
     {
         using var s = new PhoneSession();
         Assert.Contains("btnlogin", s.Do("type pinView 1234", "tap textView1", "wait", "screen"));
@@ -29,7 +29,7 @@ public class SessionJobTests
     }
 
     [Fact]
-    public void J3_WrongPasswordIsRefusedTheRestNameLogsInAndIsRemembered()
+    public void WrongPasswordIsRefusedTheRestNameLogsInAndIsRemembered()
     {
         using var s = new PhoneSession();
         s.Do("type pinView 1234", "tap textView1", "wait");
@@ -46,7 +46,7 @@ public class SessionJobTests
     }
 
     [Fact]
-    public void J4_SwitchSiteFromTheDrawer()
+    public void SwitchSiteFromTheDrawer()
     {
         using var s = new PhoneSession();
         s.LogIn();
@@ -58,7 +58,7 @@ public class SessionJobTests
     }
 
     [Fact]
-    public void J5_LogOutForgetsTheLogin()
+    public void LogOutForgetsTheLogin()
     {
         using var s = new PhoneSession();
         s.LogIn();
@@ -76,7 +76,7 @@ public class SessionJobTests
     }
 
     [Fact]
-    public void J6_CalendarMarksTheTasksAndUpdatesNeedTheServer()
+    public void CalendarMarksTheTasksAndUpdatesNeedTheServer()
     {
         using var s = new PhoneSession();
         s.LogIn();
@@ -90,7 +90,7 @@ public class SessionJobTests
     }
 
     [Fact]
-    public void J7_WeeklyUpdateOpensTheSections()
+    public void WeeklyUpdateOpensTheSections()
     {
         using var s = new PhoneSession();
         s.LogIn();
@@ -103,7 +103,7 @@ public class SessionJobTests
     }
 
     [Fact]
-    public void J8_ContactsOfTheSiteAndACall()
+    public void ContactsOfTheSiteAndACall()
     {
         using var s = new PhoneSession();
         s.LogIn();
