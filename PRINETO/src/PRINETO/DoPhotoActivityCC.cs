@@ -72,8 +72,8 @@ namespace PRINETO
 
         protected override void OnActivityResult(int requestCode, Result resultCode, Intent data)
         {
-            // -1 is Result.Ok. Only a successful gallery pick with data takes this branch.
-            if (requestCode == PickImageId && (int)resultCode == -1 && data != null)
+            // Only a successful gallery pick with data takes this branch.
+            if (requestCode == PickImageId && resultCode == Result.Ok && data != null)
                 try
                 {
                     var uri = data.Data;
@@ -97,8 +97,7 @@ namespace PRINETO
             else
             {
                 base.OnActivityResult(requestCode, resultCode, data);
-                var result = resultCode.ToString();
-                if (result == "Ok")
+                if (resultCode == Result.Ok)
                 {
                     // Lets the media scanner pick up the new photo file.
                     var mediaScanIntent = new Intent(Intent.ActionMediaScannerScanFile);

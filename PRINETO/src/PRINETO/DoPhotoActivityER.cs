@@ -74,9 +74,9 @@ namespace PRINETO
 
         protected override void OnActivityResult(int requestCode, Result resultCode, Intent data)
         {
-            // -1 is the value of Result.Ok. Every other combination, including the camera result,
+            // Every other combination, including the camera result,
             // goes to the else branch.
-            if (requestCode == PickImageId && (int)resultCode == -1 && data != null)
+            if (requestCode == PickImageId && resultCode == Result.Ok && data != null)
                 try
                 {
                     var uri = data.Data;
@@ -100,8 +100,7 @@ namespace PRINETO
             else
             {
                 base.OnActivityResult(requestCode, resultCode, data);
-                var result = resultCode.ToString();
-                if (result == "Ok")
+                if (resultCode == Result.Ok)
                 {
                     // Asks the media scanner to index the new file so it appears in the gallery.
                     var mediaScanIntent = new Intent(Intent.ActionMediaScannerScanFile);

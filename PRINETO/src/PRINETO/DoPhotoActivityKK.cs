@@ -73,9 +73,9 @@ namespace PRINETO
 
         protected override void OnActivityResult(int requestCode, Result resultCode, Intent data)
         {
-            // -1 equals Result.Ok. A successful gallery pick is resolved here, and everything else
+            // A successful gallery pick is resolved here, and everything else
             // is treated as the camera result.
-            if (requestCode == PickImageId && (int)resultCode == -1 && data != null)
+            if (requestCode == PickImageId && resultCode == Result.Ok && data != null)
                 try
                 {
                     var uri = data.Data;
@@ -99,8 +99,7 @@ namespace PRINETO
             else
             {
                 base.OnActivityResult(requestCode, resultCode, data);
-                var result = resultCode.ToString();
-                if (result == "Ok")
+                if (resultCode == Result.Ok)
                 {
                     // Broadcasts the new file to the media scanner so it is indexed.
                     var mediaScanIntent = new Intent(Intent.ActionMediaScannerScanFile);

@@ -72,9 +72,9 @@ namespace PRINETO
 
         protected override void OnActivityResult(int requestCode, Result resultCode, Intent data)
         {
-            // -1 is Result.Ok. A successful gallery pick with data is resolved here, and
+            // A successful gallery pick with data is resolved here, and
             // everything else follows the camera path.
-            if (requestCode == PickImageId && (int)resultCode == -1 && data != null)
+            if (requestCode == PickImageId && resultCode == Result.Ok && data != null)
                 try
                 {
                     var uri = data.Data;
@@ -98,8 +98,7 @@ namespace PRINETO
             else
             {
                 base.OnActivityResult(requestCode, resultCode, data);
-                var result = resultCode.ToString();
-                if (result == "Ok")
+                if (resultCode == Result.Ok)
                 {
                     // Indexes the new file with the media scanner.
                     var mediaScanIntent = new Intent(Intent.ActionMediaScannerScanFile);
