@@ -105,7 +105,7 @@ namespace PRINETO
                     var contentUri = Uri.FromFile(App._file);
                     mediaScanIntent.SetData(contentUri);
                     SendBroadcast(mediaScanIntent);
-                    if (contentUri.ToString() != "") Lab.photoresult = App._file.Path.ToString();
+                    if (contentUri.ToString() != "") Lab.photoresult = App._file.Path;
                 }
 
                 GC.Collect();

@@ -81,8 +81,8 @@ namespace PRINETO
             right = attacher.DisplayRect.Right;
             double first = e.X * 100;
             double second = e.Y * 100;
-            double coef2 = Convert.ToDouble(0.65);
-            double coef1 = Convert.ToDouble(0.72);
+            double coef2 = 0.65;
+            double coef1 = 0.72;
             int per2 = Convert.ToInt32(coef2 * first);
             int per1 = Convert.ToInt32(coef1 * second);
 
