@@ -45,6 +45,26 @@ public class SessionJobTests
         Assert.Contains("\"Сменить объект (ЖК «Северный»)\"", again.Screen());
     }
 
+    // A server that takes connections and never answers holds the start and the login 30 s at
+    // most; the stored lists stay, so the remembered user and the login go on.
+    [Fact]
+    public void ASilentServerHoldsTheStartAndTheLoginHalfAMinute_TheStoredListsStay()
+    {
+        using var s = new PhoneSession();
+        s.LogIn();
+        var silent = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+        silent.Start();
+        try
+        {
+            new BD_LoginBase().SaveOrientation(10, $"https://localhost:{((System.Net.IPEndPoint)silent.LocalEndpoint).Port}/");
+            using var again = s.Restart();
+            Assert.Contains("btnchousecheck", again.Do("wait 10", "screen"));
+            Assert.Contains("popup: ЖК «Северный» | ЖК «Южный»",
+                again.Do("item left_drawerr 7", "wait 5", "type layoutedit ivanov", "type layoutedit2 lab123", "tap btnlogin"));
+        }
+        finally { silent.Stop(); }
+    }
+
     [Fact]
     public void SwitchSiteFromTheDrawer()
     {

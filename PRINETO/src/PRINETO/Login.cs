@@ -119,17 +119,19 @@ namespace PRINETO
 				if (Lab.CheckConnection())
 				{
 					WCF wcf = new WCF();
+					// The refresh waits 30 s at most; then the login goes on with the stored lists.
+					DateTime until = DateTime.Now.AddSeconds(30);
 					wcf.updatetask = 3;
 					wcf.UpdateEmployee(Lab.loginclass);
-					while (wcf.updatetask == 3);
+					while (wcf.updatetask == 3 && DateTime.Now < until);
 
 					wcf.UpdateConstruction(Lab.loginclass);
-					while (wcf.updatetask == 2);
+					while (wcf.updatetask == 2 && DateTime.Now < until);
 
 					wcf.UpdateEmployeeConstruction(Lab.loginclass);
-					while (wcf.updatetask == 1);
+					while (wcf.updatetask == 1 && DateTime.Now < until);
 					int i = 0;
-					while (wcf.updatetask != 0)
+					while (wcf.updatetask != 0 && DateTime.Now < until)
 					{
 						System.Threading.Thread.Sleep(10);
 						i++;
@@ -145,6 +147,7 @@ namespace PRINETO
 						{
 						}
 					}
+					if (wcf.done_retemployee)
 					try
 					{
 						Lab.loginclass.SaveEmployee(wcf.retemployee);
@@ -152,6 +155,7 @@ namespace PRINETO
 					catch
 					{
 					}
+					if (wcf.done_retemployeeconst)
 					try
 					{
 						Lab.loginclass.SaveEmployeeConstruction(wcf.retempconstr);

@@ -305,23 +305,23 @@ namespace PRINETO
                 wcf.UpdateEmployee(lg);
                 int res = 0;
                 // Each Update call is expected to lower updatetask by one when it finishes (3,
-                // then 2, then 1, then 0); these loops poll every 100 ms with no timeout, so a
-                // call that never lowers the value blocks this thread forever.
-                while (wcf.updatetask == 3)
+                // then 2, then 1, then 0); these loops poll every 100 ms, 30 s in all at most, so
+                // a call that never lowers the value leaves the stored lists as they are.
+                while (wcf.updatetask == 3 && res < 300)
                 {
                     System.Threading.Thread.Sleep(100);
                     Android.Util.Log.Info(TAG, "Performing some startup work that takes a bit of time.");
                     res++;
                 }
                 wcf.UpdateConstruction(lg);
-                while (wcf.updatetask == 2)
+                while (wcf.updatetask == 2 && res < 300)
                 {
                     System.Threading.Thread.Sleep(100);
                     Android.Util.Log.Info(TAG, "Performing some startup work that takes a bit of time.");
                     res++;
                 }
                 wcf.UpdateEmployeeConstruction(lg);
-                while (wcf.updatetask == 1)
+                while (wcf.updatetask == 1 && res < 300)
                 {
                     System.Threading.Thread.Sleep(100);
                     Android.Util.Log.Info(TAG, "Performing some startup work that takes a bit of time.");
@@ -331,16 +331,16 @@ namespace PRINETO
                 int wtimer = 0;
                 // Waits until the last step has brought updatetask to 0 before the results are
                 // read, so no Save call sees a half-filled result.
-                while (wcf.updatetask != 0)
+                while (wcf.updatetask != 0 && res + wtimer < 300)
                 {
                     System.Threading.Thread.Sleep(100);
                     Android.Util.Log.Info(TAG, "Performing some startup work that takes a bit of time.");
                     wtimer++;
                 };
 
-                // Constructions are saved only when the service reported them done; employee lists
-                // are saved unconditionally, and each save swallows its own exception so one
-                // failure does not stop the others or the start of GlobalActivity.
+                // Each list is saved only when the service reported it done, and each save
+                // swallows its own exception so one failure does not stop the others or the start
+                // of GlobalActivity.
                 if (wcf.done_retconstruction)
                 {
                     try
@@ -349,10 +349,12 @@ namespace PRINETO
                     }
                     catch { }
                 }
+                if (wcf.done_retemployee)
                 try
                 {
                     lg.SaveEmployee(wcf.retemployee);
                 } catch { }
+                if (wcf.done_retemployeeconst)
                 try
                 {
                     lg.SaveEmployeeConstruction(wcf.retempconstr);
