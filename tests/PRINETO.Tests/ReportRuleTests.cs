@@ -43,8 +43,18 @@ public sealed class ReportRuleTests : IDisposable
         Assert.Empty(obj.GetVandalizmSendList());
     }
 
-    // The sends pass their models through RemoveTimezonesHere: each date keeps its clock time and
-    // only loses its Kind, also past a null in the list and at the calendar's last second.
+    // A model with a date ahead of an indexer, a read-only list of models and a list of plain dates.
+    sealed class Sheet
+    {
+        public DateTime at { get; set; }
+        public List<GEN_MODELS.FactModelConcreteControls> rows { get; } = new();
+        public List<DateTime> days { get; set; } = new();
+        public DateTime this[int i] { get => at; set => at = value; }
+    }
+
+    // The sends pass their models and dates through RemoveTimezonesHere: each date keeps its clock
+    // time and only loses its Kind, also past a null in the list, at the calendar's last second,
+    // beside an indexer, in a read-only list, in a list of plain dates and as a plain date.
     [Fact]
     public void SentDatesKeepTheirClockTime_PastANullAndAtTheLastSecond()
     {
@@ -53,6 +63,12 @@ public sealed class ReportRuleTests : IDisposable
         list.RemoveTimezonesHere();
         Assert.Equal(new[] { (at.Ticks, DateTimeKind.Unspecified), (DateTime.MaxValue.Ticks, DateTimeKind.Unspecified) },
             list.Where(m => m != null).Select(m => (m.control_date.Ticks, m.control_date.Kind)));
+
+        var sheet = new Sheet { at = at, days = { at } };
+        sheet.rows.Add(new() { control_date = at });
+        sheet.RemoveTimezonesHere();
+        Assert.All(new[] { sheet.at, sheet.rows[0].control_date, sheet.days[0], at.RemoveTimezonesHere() },
+            d => Assert.Equal((at.Ticks, DateTimeKind.Unspecified), (d.Ticks, d.Kind)));
     }
 
     [Fact]

@@ -20,7 +20,9 @@ namespace PRINETO
                 // The two passes must run in this order and over the same properties. The first
                 // adds one second and the second takes it away, so each value keeps its ticks and
                 // only its Kind becomes Unspecified. For example, 10:00:00 (Utc) becomes 10:00:01
-                // and then 10:00:00 (Unspecified).
+                // and then 10:00:00 (Unspecified). A plain date has no property to set, so it is
+                // returned with its Kind changed.
+                if (obj is DateTime plain) return (T)(object)DateTime.SpecifyKind(plain, DateTimeKind.Unspecified);
                 ConvertDatesToUnspecified(obj);
                 RemoveSecond(obj);
                 return obj;
@@ -44,6 +46,14 @@ namespace PRINETO
                    o.GetType().GetGenericTypeDefinition().IsAssignableFrom(typeof(List<>));
         }
 
+        // Plain dates in a list or an array are replaced in place, as they have no property to set.
+        private static void ConvertPlainDates(object o)
+        {
+            if (o is IList list && !list.IsReadOnly)
+                for (int i = 0; i < list.Count; i++)
+                    if (list[i] is DateTime dt) list[i] = DateTime.SpecifyKind(dt, DateTimeKind.Unspecified);
+        }
+
         private static bool IsArray(object o)
         {
             if (o == null) return false;
@@ -56,6 +66,7 @@ namespace PRINETO
             if (IsArray(obj))
             {
                 // Elements are converted in place; the array itself is not replaced.
+                ConvertPlainDates(obj);
                 foreach (var o in (IEnumerable)obj)
                 {
                     ConvertDatesToUnspecified(o);
@@ -65,6 +76,7 @@ namespace PRINETO
 
             if (IsList(obj))
             {
+                ConvertPlainDates(obj);
                 foreach (var o in (IEnumerable)((IList)obj))
                 {
                     ConvertDatesToUnspecified(o);
@@ -72,11 +84,11 @@ namespace PRINETO
                 return;
             }
 
-            // Only properties with a setter are visited. A read-only property is skipped entirely,
-            // so objects and dates reachable only through it stay unchanged.
+            // Properties with a setter are visited, and read-only collections are walked too.
+            // Indexers take an index, so they are skipped.
             var properties = obj.GetType()
                                 .GetProperties()
-                                .Where(p => p.CanWrite);
+                                .Where(p => (p.CanWrite || typeof(IEnumerable).IsAssignableFrom(p.PropertyType)) && p.GetIndexParameters().Length == 0);
             foreach (var prop in properties)
             {
                 var type = prop.PropertyType;
@@ -118,6 +130,7 @@ namespace PRINETO
                     var val = prop.GetValue(obj, null);
                     if (val != null)
                     {
+                        ConvertPlainDates(val);
                         foreach (var o in (IEnumerable)val)
                         {
                             ConvertDatesToUnspecified(o);
@@ -161,7 +174,7 @@ namespace PRINETO
 
             var properties = obj.GetType()
                                 .GetProperties()
-                                .Where(p => p.CanWrite);
+                                .Where(p => (p.CanWrite || typeof(IEnumerable).IsAssignableFrom(p.PropertyType)) && p.GetIndexParameters().Length == 0);
             foreach (var prop in properties)
             {
                 var type = prop.PropertyType;

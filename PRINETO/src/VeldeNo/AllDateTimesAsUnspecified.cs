@@ -12,7 +12,7 @@ namespace VeldeNo
         /// Two passes run in order. The first sets each date to Unspecified and adds one second,
         /// and the second subtracts it again. The net result keeps the clock value and changes only
         /// the Kind. For example, 10:30:00 Utc becomes 10:30:01 Unspecified, then 10:30:00
-        /// Unspecified.
+        /// Unspecified. A plain date has no property to set, so it is returned with its Kind changed.
         /// </summary>
         public static T RemoveTimezonesHere<T>(this T obj)
         {
@@ -20,6 +20,7 @@ namespace VeldeNo
             // changed.
             try
             {
+                if (obj is DateTime plain) return (T)(object)DateTime.SpecifyKind(plain, DateTimeKind.Unspecified);
                 ConvertDatesToUnspecified(obj);
                 // This must follow the first pass over the same graph, so that each value gets
                 // exactly one +1 and one -1.
@@ -46,6 +47,16 @@ namespace VeldeNo
                    o.GetType().GetGenericTypeDefinition().IsAssignableFrom(typeof(List<>));
         }
 
+        /// <summary>
+        /// Plain dates in a list or an array are replaced in place, as they have no property to set.
+        /// </summary>
+        static void ConvertPlainDates(object o)
+        {
+            if (o is IList list && !list.IsReadOnly)
+                for (int i = 0; i < list.Count; i++)
+                    if (list[i] is DateTime dt) list[i] = DateTime.SpecifyKind(dt, DateTimeKind.Unspecified);
+        }
+
         static bool IsArray(object o)
         {
             if (o == null) return false;
@@ -54,7 +65,7 @@ namespace VeldeNo
 
         /// <summary>
         /// Arrays and lists are walked element by element. Any other object has its public writable
-        /// properties walked recursively.
+        /// properties and read-only collections walked recursively; indexers are skipped.
         /// </summary>
         static void ConvertDatesToUnspecified(this object obj)
         {
@@ -62,12 +73,14 @@ namespace VeldeNo
             if (IsArray(obj))
             {
                 var arr = obj as IEnumerable;
+                ConvertPlainDates(obj);
                 foreach (var arrObj in arr)
                     ConvertDatesToUnspecified(arrObj);
             }
             else if (IsList(obj))
             {
                 var list = obj as IList;
+                ConvertPlainDates(list);
                 foreach (var listObj in list)
                     ConvertDatesToUnspecified(listObj);
             }
@@ -75,7 +88,7 @@ namespace VeldeNo
             {
                 // Get instance poperties
                 var properties = obj.GetType().GetProperties()
-                .Where(p => p.CanWrite);
+                .Where(p => (p.CanWrite || typeof(IEnumerable).IsAssignableFrom(p.PropertyType)) && p.GetIndexParameters().Length == 0);
 
                 foreach (var property in properties)
                 {
@@ -114,6 +127,7 @@ namespace VeldeNo
                         var val = property.GetValue(obj, null);
                         if (val != null)
                         {
+                            ConvertPlainDates(val);
                             foreach (var v1 in (IEnumerable)val)
                                 ConvertDatesToUnspecified(v1);
                         }
@@ -153,7 +167,7 @@ namespace VeldeNo
             {
                 // Get instance poperties
                 var properties = obj.GetType().GetProperties()
-                .Where(p => p.CanWrite);
+                .Where(p => (p.CanWrite || typeof(IEnumerable).IsAssignableFrom(p.PropertyType)) && p.GetIndexParameters().Length == 0);
 
                 foreach (var property in properties)
                 {
