@@ -120,18 +120,18 @@ namespace PRINETO
 				{
 					WCF wcf = new WCF();
 					// The refresh waits 30 s at most; then the login goes on with the stored lists.
-					DateTime until = DateTime.Now.AddSeconds(30);
+					DateTime until = DateTime.UtcNow.AddSeconds(30);
 					wcf.updatetask = 3;
 					wcf.UpdateEmployee(Lab.loginclass);
-					while (wcf.updatetask == 3 && DateTime.Now < until);
+					while (wcf.updatetask == 3 && DateTime.UtcNow < until);
 
 					wcf.UpdateConstruction(Lab.loginclass);
-					while (wcf.updatetask == 2 && DateTime.Now < until);
+					while (wcf.updatetask == 2 && DateTime.UtcNow < until);
 
 					wcf.UpdateEmployeeConstruction(Lab.loginclass);
-					while (wcf.updatetask == 1 && DateTime.Now < until);
+					while (wcf.updatetask == 1 && DateTime.UtcNow < until);
 					int i = 0;
-					while (wcf.updatetask != 0 && DateTime.Now < until)
+					while (wcf.updatetask != 0 && DateTime.UtcNow < until)
 					{
 						System.Threading.Thread.Sleep(10);
 						i++;

@@ -223,7 +223,6 @@ namespace PRINETO
 			}
 			else
 			{
-				done_retemployeeconst = true;
 				IXVALIX.BD_EmployeeConstructionV2[] Result = e.Result;
 				foreach (var item in Result)
 				{
@@ -235,6 +234,8 @@ namespace PRINETO
 					rettt.Add(newitem);
 				}
 				retempconstr = rettt;
+				// Set once the list is whole: the login and the start-up sync save it only then.
+				done_retemployeeconst = true;
 
 			}
 			updatetask--;
@@ -265,7 +266,6 @@ namespace PRINETO
 			}
 			else
 			{
-				done_retemployee = true;
 				IXVALIX.BD_Employee[] Result = e.Result;
 				foreach (var item in Result)
 				{
@@ -283,6 +283,8 @@ namespace PRINETO
 					rettt.Add(newitem);
 				}
 				retemployee = rettt;
+				// Set once the list is whole: the login and the start-up sync save it only then.
+				done_retemployee = true;
 					
 			}
 			updatetask--;
