@@ -54,6 +54,10 @@ namespace PRINETO
                     if (list[i] is DateTime dt) list[i] = DateTime.SpecifyKind(dt, DateTimeKind.Unspecified);
         }
 
+        // Both passes visit the same properties: those with a setter, and read-only collections,
+        // which are walked. Indexers take an index, so they are skipped.
+        private static bool IsVisited(PropertyInfo p) => (p.CanWrite || typeof(IEnumerable).IsAssignableFrom(p.PropertyType)) && p.GetIndexParameters().Length == 0;
+
         private static bool IsArray(object o)
         {
             if (o == null) return false;
@@ -84,11 +88,9 @@ namespace PRINETO
                 return;
             }
 
-            // Properties with a setter are visited, and read-only collections are walked too.
-            // Indexers take an index, so they are skipped.
             var properties = obj.GetType()
                                 .GetProperties()
-                                .Where(p => (p.CanWrite || typeof(IEnumerable).IsAssignableFrom(p.PropertyType)) && p.GetIndexParameters().Length == 0);
+                                .Where(IsVisited);
             foreach (var prop in properties)
             {
                 var type = prop.PropertyType;
@@ -174,7 +176,7 @@ namespace PRINETO
 
             var properties = obj.GetType()
                                 .GetProperties()
-                                .Where(p => (p.CanWrite || typeof(IEnumerable).IsAssignableFrom(p.PropertyType)) && p.GetIndexParameters().Length == 0);
+                                .Where(IsVisited);
             foreach (var prop in properties)
             {
                 var type = prop.PropertyType;

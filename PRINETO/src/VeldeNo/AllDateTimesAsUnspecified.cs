@@ -57,6 +57,12 @@ namespace VeldeNo
                     if (list[i] is DateTime dt) list[i] = DateTime.SpecifyKind(dt, DateTimeKind.Unspecified);
         }
 
+        /// <summary>
+        /// Both passes visit the same properties: those with a setter, and read-only collections,
+        /// which are walked. Indexers take an index, so they are skipped.
+        /// </summary>
+        static bool IsVisited(PropertyInfo p) => (p.CanWrite || typeof(IEnumerable).IsAssignableFrom(p.PropertyType)) && p.GetIndexParameters().Length == 0;
+
         static bool IsArray(object o)
         {
             if (o == null) return false;
@@ -88,7 +94,7 @@ namespace VeldeNo
             {
                 // Get instance poperties
                 var properties = obj.GetType().GetProperties()
-                .Where(p => (p.CanWrite || typeof(IEnumerable).IsAssignableFrom(p.PropertyType)) && p.GetIndexParameters().Length == 0);
+                .Where(IsVisited);
 
                 foreach (var property in properties)
                 {
@@ -167,7 +173,7 @@ namespace VeldeNo
             {
                 // Get instance poperties
                 var properties = obj.GetType().GetProperties()
-                .Where(p => (p.CanWrite || typeof(IEnumerable).IsAssignableFrom(p.PropertyType)) && p.GetIndexParameters().Length == 0);
+                .Where(IsVisited);
 
                 foreach (var property in properties)
                 {
